@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using RalroRel.API.DPL.Contract;
+
+namespace RalroRel.API.DPL.BaseObjects
+{
+    /// <summary>
+    /// Maps names, including dotted paths, onto whatever object is currently in DataItem, sharing
+    /// one accessor cache per type across all instances.
+    /// </summary>
+    public class ObjectDataManager : IDataMapper
+    {
+        /// <summary>
+        /// Shared by every instance; guarded by its own lock when a type's entry is first created.
+        /// </summary>
+        private static readonly Dictionary<Type, Dictionary<string, PropertyAccessor>>
+            TypePropertyAccessors =
+                new Dictionary<Type, Dictionary<string, PropertyAccessor>>();
+
+        private readonly Dictionary<string, PropertyAccessor> _properties;
+        private readonly Type T;
+
+        public ObjectDataManager(Type T)
+        {
+            // Two managers built at once for the same type must end up sharing one dictionary, so
+            // lookup and insert happen under one lock.
+            lock (TypePropertyAccessors)
+            {
+                Dictionary<string, PropertyAccessor> props;
+                if (!TypePropertyAccessors.TryGetValue(T, out props))
+                {
+                    props = new Dictionary<string, PropertyAccessor>();
+                    TypePropertyAccessors[T] = props;
+                }
+                _properties = props;
+                this.T = T;
+            }
+        }
+
+        private readonly PropertyAccessor _nullAccessor = new NullPropertyAccessor();
+        private object _dataItem;
+        public object DataItem
+        {
+            get
+            {
+                return _dataItem;
+            }
+            set
+            {
+                _dataItem = value;
+            }
+        }
+
+        public object this[string name]
+        {
+            get
+            {
+                return GetProperty(name).Get(DataItem);
+            }
+            set
+            {
+                GetProperty(name).Set(DataItem, value);
+            }
+        }
+
+        public Type DataType(string name)
+        {
+            return GetProperty(name).PropertyType;
+        }
+
+        /// <summary>
+        /// Stands in for a name that does not exist: one null type and one empty segment, so
+        /// PropertyType is null and Name is empty.
+        /// </summary>
+        class NullPropertyAccessor : PropertyAccessor
+        {
+            public NullPropertyAccessor()
+            {
+                Types = new Type[1];
+                Properties = new[] { "" };
+            }
+            public override object Get(object from)
+            {
+                return null;
+            }
+            public override void Set(object from, object value)
+            {
+            }
+        }
+
+        private PropertyAccessor GetProperty(string name)
+        {
+            // Double-checked: the unlocked test skips the lock once a name is cached, and the
+            // second test stops two threads from both adding it, which Add would reject.
+            if (!_properties.ContainsKey(name))
+                lock (_properties)
+                {
+                    if (!_properties.ContainsKey(name))
+                    {
+                        PropertyAccessor accessor;
+                        try
+                        {
+                            accessor = T.GetAccessorForName(name);
+                        }
+                        catch (ArgumentException)
+                        {
+                            accessor = _nullAccessor;
+                        }
+                        _properties.Add(name, accessor);
+                    }
+                }
+            return _properties[name];
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace RalroRel.API.DPL.BaseObjects
+{
+    public static class ReflectionExtensions
+    {
+        public static PropertyAccessor GetAccessorForName(this Type T, string name)
+        {
+            // Each segment is resolved on the declared member type of the previous one, so members
+            // only on a runtime subclass are not found here.
+            var properties = name.Split('.');
+            var pranges = new List<Type>() { T };
+            var actorT = FastMember.TypeAccessor.Create(T);
+            for (var i = 0; i < properties.Length; i++)
+            {
+                var propertyName = properties[i];
+                var actor = actorT.GetMembers().FirstOrDefault(f => f.Name == propertyName);
+                // ArgumentException here is what ObjectDataManager catches to fall back to its
+                // null accessor.
+                if (actor == null)
+                    throw new ArgumentException(String.Format("Property \"{0}\":\"{1}\" does not exist on destination object",
+                        name, propertyName), "name");
+                pranges.Add(actor.Type);
+                actorT = FastMember.TypeAccessor.Create(actor.Type);
+            }
+            // Types has one more entry than Properties: the root type comes first.
+            return new PropertyAccessor { Properties = properties, Types = pranges.ToArray() };
+        }
+    }
+}

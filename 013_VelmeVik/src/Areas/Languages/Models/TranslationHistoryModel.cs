@@ -1,0 +1,8 @@
+using System.Web;
+
+namespace VelmeVik.Areas.Languages.Models
+{
+  public class TranslationHistoryModel
+  {
+  }
+}

@@ -1,0 +1,21 @@
+using System.Web;
+using System.Web.Mvc;
+using System.Web.Http;
+
+using VelmeVik.Areas.ServiceRequester;
+
+namespace VelmeVik.Areas.ServiceRequester
+{
+  public static class WebApiConfig
+  {
+    public static void Register(AreaRegistrationContext config)
+    {
+      config.Routes.MapHttpRoute(
+          name: "ServiceRequester_DefaultApi",
+          routeTemplate: "ServiceRequester/api/{controller}/{id}",
+          defaults: new { id = RouteParameter.Optional }
+      );
+
+    }
+  }
+}

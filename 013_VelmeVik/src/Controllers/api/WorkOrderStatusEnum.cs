@@ -1,0 +1,13 @@
+namespace VelmeVik.Controllers.api
+{
+    public enum WorkOrderStatusEnum
+    {
+        Unknown,
+        Draft,
+        New,
+        Open,
+        InProgress,
+        Canceled,
+        Complete
+    }
+}
