@@ -408,7 +408,7 @@ namespace RalroRel.API.DPL
 					parentIdColumns.Select((s, i) => dataMapper[s] = parentID[i]).ToArray();
 				}
 
-				writer.ProcessRow(rowProcessingInfo.RowData, rowProcessingInfo.ColumnsWithData, connectionData, (text, isWarning) => { });
+				writer.ProcessRow(rowProcessingInfo.RowData, rowProcessingInfo.ColumnsWithData, connectionData, (text, isWarning) => rowProcessingInfo.Errors.Add(ErrorData.Create(StandardParsingErrors.VerifierErrorMessage, rowProcessingInfo.RowNumber, "", null, text, isWarning)));
 				if (rowProcessingInfo.Children != null && rowProcessingInfo.Children.Count > 0)
 				{
 					var currentIdentity = idColumns.Select(f => dataMapper[f]).ToArray();

@@ -7,14 +7,12 @@ namespace RalroRel.API.DPL.BaseObjects
     public static class PropertyFromObject
     {
         /// <summary>
-        /// Turns x =&gt; x.A.B into "A.B" by dropping the parameter text before the first dot; a
-        /// trailing ")" from a boxing Convert wrapper is trimmed.
+        /// Turns x =&gt; x.A.B into "A.B" by dropping the parameter text before the first dot; the
+        /// boxing Convert wrapper of a value-type member is taken off first.
         /// </summary>
         public static string FromLambda<TObject>(Expression<Func<TObject, object>> property)
         {
-            var retStr = String.Join(".", property.ToString().Split('.').Skip(1));
-            if (retStr.EndsWith(")"))
-                retStr = retStr.Remove(retStr.Length - 1);
+            var retStr = String.Join(".", ((property.Body as UnaryExpression)?.Operand ?? property.Body).ToString().Split('.').Skip(1));
             return retStr;
         }
     }
