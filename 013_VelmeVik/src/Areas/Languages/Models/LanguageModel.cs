@@ -1,4 +1,3 @@
-using MC.API.DataProcessorLibrary.Structures;
 using System.Web;
 
 namespace VelmeVik.Areas.Languages.Models
