@@ -803,13 +803,13 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			InitClassMembers();
 
-			// The initials default is only forced on entities in the New state. Entities built
+			// The discriminator is only forced on entities in the New state. Entities built
 			// from fetched or passed-in fields keep the stored value.
 			if(this.Fields.State == EntityState.New)
 			{
 				// ForcedValueWrite sets the field without marking it changed by a user edit. Every
-				// new employee starts with LastModifiedInitials set to "EMP".
-				this.Fields.ForcedValueWrite((int)EmployeeFieldIndex.LastModifiedInitials, "EMP");
+				// new employee starts with its Type discriminator set to "EMP".
+				this.Fields.ForcedValueWrite((int)EmployeeFieldIndex.Type, "EMP");
 			}
 		}
 

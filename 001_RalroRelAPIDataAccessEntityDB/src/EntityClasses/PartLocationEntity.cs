@@ -651,7 +651,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 						{
 							// The stockroom is told about this entity first, and only then is the
 							// local sync set up. Assigning the instance already held does nothing.
-							value.SetRelatedEntity(this, "PartLocation");
+							((IEntityCore)value).SetRelatedEntity(this, "PartLocation");
 							SetupSyncStockroom(value);
 						}
 					}

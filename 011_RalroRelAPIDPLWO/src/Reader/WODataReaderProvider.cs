@@ -8,7 +8,6 @@ using RalroRel.API.DataAccess.EntityDB.DatabaseSpecific;
 using RalroRel.API.DataAccess.EntityDB.EntityClasses;
 using RalroRel.API.DataAccess.EntityDB.HelperClasses;
 using RalroRel.API.DataAccess.EntityDB.Linq;
-using RalroRel.API.DataAccess.EntityDB.TypedViewClasses;
 using RalroRel.API.DPL.BaseObjects;
 using RalroRel.API.DPL.Contract;
 using RalroRel.API.DPL.WO.Enums;

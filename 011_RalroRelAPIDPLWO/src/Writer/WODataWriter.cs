@@ -10,6 +10,7 @@ using RalroRel.API.DPL.BaseObjects.Mutators;
 using RalroRel.API.DPL.Contract;
 using RalroRel.API.DPL.WO.Data;
 using RalroRel.API.DPL.WO.Enums;
+using ConnectionData = RalroRel.API.DPL.WO.BaseObjects.ConnectionData;
 using SD.LLBLGen.Pro.LinqSupportClasses;
 
 namespace RalroRel.API.DPL.WO.Writer
@@ -200,7 +201,7 @@ namespace RalroRel.API.DPL.WO.Writer
                 f => f.Key.WOPK,
                 f => f.IsNew
             },
-            Verify = new BaseObjects.Verify.DelegateVerify<ConnectionData>(
+            Verify = new RalroRel.API.DPL.BaseObjects.Verify.DelegateVerify<ConnectionData>(
                 (sourceData, connectionData, createError) =>
                 {
                     int? wopk = sourceData[0] as int?;

@@ -4,11 +4,9 @@ using System.IO;
 using System.Linq.Expressions;
 using RalroRel.API.DataAccess.EntityDB.EntityClasses;
 using RalroRel.API.DataAccess.EntityDB.Linq;
-using RalroRel.API.DataAccess.EntityDB.CollectionClasses;
 using RalroRel.API.DataAccess.EntityDB.DatabaseSpecific;
 
 using RalroRel.API.DPL.WO.Data;
-using RalroRel.API.DPL.Verify;
 using RalroRel.API.DPL.BaseObjects;
 using RalroRel.API.DPL.BaseObjects.Mutators;
 using RalroRel.API.DPL.BaseObjects.Configuration;
@@ -19,9 +17,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using RalroRel.API.DPL.Contract;
 using RalroRel.API.DataAccess;
-using RalroRel.API.DPL.WO.Base;
 using RalroRel.API.DPL.WO.Verify;
-using RalroRel.API.DPL.WO.Mutators;
 
 namespace RalroRel.API.DPL.WO.Writer 
 {

@@ -4,10 +4,10 @@ using System.Linq.Expressions;
 using RalroRel.API.DataAccess.EntityDB.EntityClasses;
 using RalroRel.API.DPL.BaseObjects;
 using RalroRel.API.DPL.BaseObjects.Configuration;
-using RalroRel.API.DPL.BaseObjects.EntityMappers;
 using RalroRel.API.DPL.BaseObjects.Mutators;
 using RalroRel.API.DPL.Contract;
 using RalroRel.API.DPL.WO.Data;
+using ConnectionData = RalroRel.API.DPL.WO.BaseObjects.ConnectionData;
 using SD.LLBLGen.Pro.LinqSupportClasses;
 
 namespace RalroRel.API.DPL.WO.Writer

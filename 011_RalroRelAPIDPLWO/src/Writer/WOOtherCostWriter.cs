@@ -6,7 +6,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using RalroRel.API.DataAccess.EntityDB.EntityClasses;
 using RalroRel.API.DataAccess.EntityDB.Linq;
-using RalroRel.API.DataAccess.EntityDB.CollectionClasses;
 using RalroRel.API.DataAccess.EntityDB.DatabaseSpecific;
 
 using RalroRel.API.DPL.WO.Data;

@@ -11,6 +11,7 @@ using RalroRel.API.DPL.BaseObjects.Mutators;
 using RalroRel.API.DPL.BaseObjects.Verify;
 using RalroRel.API.DPL.Contract;
 using RalroRel.API.DPL.WO.Data;
+using ConnectionData = RalroRel.API.DPL.WO.BaseObjects.ConnectionData;
 using SD.LLBLGen.Pro.LinqSupportClasses;
 
 namespace RalroRel.API.DPL.WO.Writer
@@ -113,7 +114,8 @@ namespace RalroRel.API.DPL.WO.Writer
 				IQueryable<LocationEntity> locationQuery;
 
 				// Only locations of type "SR" match by ID. Without an ID, the location values
-				// already stored on the cost record are returned unchanged.
+				// already stored on the cost record are returned unchanged; a new cost record has
+				// none stored, so its location is left as it is.
 				if (locationID != null)
 				{
 					locationQuery = connectionData.Context.MetaData.Location
@@ -132,6 +134,7 @@ namespace RalroRel.API.DPL.WO.Writer
 							OutOfPocket = c.OutOfPocket
 						})
 						.FirstOrDefault();
+					if (item == null) return null;
 					return new object[] { item.LocationPK, item.LocationID, item.LocationName, item.DirectIssue, item.OutOfPocket };
 				}
 

@@ -1,4 +1,3 @@
-using Microsoft.AspNet.SignalR.Infrastructure;
 using System;
 using System.Configuration;
 using System.Linq;
@@ -32,7 +31,7 @@ namespace VelmeVik.Controllers.api
 
 		public static object GetAccount(Guid sessionToken)
 		{
-			return null;
+			return VerifySession(sessionToken);
 		}
 
 		public static AccountDataObject VerifySession(Guid sessionToken)
@@ -61,7 +60,7 @@ namespace VelmeVik.Controllers.api
 			}
 			using (var eDB = new MCEntityDbContext<EntityAdapter, EntityMetaData>(accountData.Container))
 			{
-				var sdf = eDB.MetaData.Member.Where(c => c.UserGuid == accountData.UserGuid).Select(c => new { c.Labor.PK, c.Labor.ID }).First();
+				var sdf = eDB.MetaData.Member.Where(c => c.UserGuid == accountData.UserGuid).Select(c => new { c.PK, c.ID }).First();
 				accountData.LaborID = sdf.ID;
 				accountData.LaborPK = sdf.PK;
 			}

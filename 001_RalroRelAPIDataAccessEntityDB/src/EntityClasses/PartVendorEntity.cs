@@ -1,0 +1,654 @@
+namespace RalroRel.API.DataAccess.EntityDB.EntityClasses {
+	using System;
+	using System.Collections.Generic;
+	using System.ComponentModel;
+	using System.Runtime.Serialization;
+	using System.Xml.Serialization;
+	using SD.LLBLGen.Pro.ORMSupportClasses;
+	using System.Linq;
+	using RalroRel.API.DataAccess.EntityDB.HelperClasses;
+	using RalroRel.API.DataAccess.EntityDB.FactoryClasses;
+	using RalroRel.API.DataAccess.EntityDB.RelationClasses;
+
+
+	/// <summary>Entity class which represents the entity 'PartVendor'.</summary>
+#pragma warning disable 1591
+	[Serializable]
+#pragma warning restore 1591
+	public class PartVendorEntity : CommonEntityBase
+	{
+		#region Class Member Declarations
+		private CompanyEntity _company;
+		private LocationEntity _location;
+		private PartEntity _part;
+		#endregion
+
+		/// <summary> CTor</summary>
+		public PartVendorEntity():base("PartVendorEntity")
+		{
+			InitClassEmpty(null, null);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object containing field values to initialize this entity with.</param>
+		public PartVendorEntity(IEntityFields2 fields):base("PartVendorEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">Validator object for this entity</param>
+		public PartVendorEntity(IValidator validator):base("PartVendorEntity")
+		{
+			InitClassEmpty(validator, null);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="pK">PK value to initialize entity with.</param>
+		public PartVendorEntity(System.Int32 pK):base("PartVendorEntity")
+		{
+			InitClassEmpty(null, null);
+			this.PK = pK;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="pK">PK value to initialize entity with.</param>
+		public PartVendorEntity(System.Int32 pK, IValidator validator):base("PartVendorEntity")
+		{
+			InitClassEmpty(validator, null);
+			this.PK = pK;
+		}
+
+		/// <summary>Performs the desync setup when an FK field has been changed. The entity referenced based on the FK field will be dereferenced and sync info will be removed.</summary>
+		/// <param name="fieldIndex">The fieldindex.</param>
+		protected override void PerformDesyncSetupFKFieldChange(int fieldIndex)
+		{
+			switch((PartVendorFieldIndex)fieldIndex)
+			{
+				case PartVendorFieldIndex.CompanyPK:
+					DesetupSyncCompany(true, false);
+					break;
+				case PartVendorFieldIndex.LocationPK:
+					DesetupSyncLocation(true, false);
+					break;
+				case PartVendorFieldIndex.PartPK:
+					DesetupSyncPart(true, false);
+					break;
+				default:
+					base.PerformDesyncSetupFKFieldChange(fieldIndex);
+					break;
+			}
+		}
+
+		/// <summary> Sets the related entity property to the entity specified. If the property is a collection, it will add the entity specified to that collection.</summary>
+		/// <param name="propertyName">Name of the property.</param>
+		/// <param name="entity">Entity to set as an related entity</param>
+		protected override void SetRelatedEntityProperty(string propertyName, IEntityCore entity)
+		{
+			switch(propertyName)
+			{
+				case "Company":
+					this.Company = (CompanyEntity)entity;
+					break;
+				case "Location":
+					this.Location = (LocationEntity)entity;
+					break;
+				case "Part":
+					this.Part = (PartEntity)entity;
+					break;
+				default:
+					this.OnSetRelatedEntityProperty(propertyName, entity);
+					break;
+			}
+		}
+
+		/// <summary> Gets the relations collection for the specified fieldname.</summary>
+		/// <param name="fieldName">Name of the field.</param>
+		/// <returns>Relations collection with all relations which link the entity to which the field specified belongs to to the entity on the other end</returns>
+		protected override RelationCollection GetRelationsForFieldOfType(string fieldName)
+		{
+			return GetRelationsForField(fieldName);
+		}
+
+		/// <summary> Gets the relations collection for the specified fieldname. Calls the static version on which it based its implementation.</summary>
+		/// <param name="fieldName">Name of the field.</param>
+		/// <returns>Relations collection with all relations which link the entity to which the field specified belongs to to the entity on the other end</returns>
+		internal static RelationCollection GetRelationsForField(string fieldName)
+		{
+			RelationCollection toReturn = new RelationCollection();
+			switch(fieldName)
+			{
+				case "Company":
+					toReturn.Add(Relations.CompanyEntityUsingCompanyPK);
+					break;
+				case "Location":
+					toReturn.Add(Relations.LocationEntityUsingLocationPK);
+					break;
+				case "Part":
+					toReturn.Add(Relations.PartEntityUsingPartPK);
+					break;
+				default:
+					break;
+			}
+			return toReturn;
+		}
+
+		/// <summary> Checks if the relation mentioned is a one way relation. If the passed in name is null, it will
+		/// check if ANY relation is a one way relation.</summary>
+		/// <param name="propertyName">Name of the property which points to the entity on the other end of the relation, or NULL</param>
+		/// <returns>true if the relation is a one way relation, false otherwise</returns>
+		protected override bool CheckOneWayRelations(string propertyName)
+		{
+			int numberOfOneWayRelations = 0;
+			switch(propertyName)
+			{
+				case null:
+					return ((numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null));
+				default:
+					return base.CheckOneWayRelations(propertyName);
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity.</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		protected override void SetRelatedEntity(IEntityCore relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "Company":
+					SetupSyncCompany(relatedEntity);
+					break;
+				case "Location":
+					SetupSyncLocation(relatedEntity);
+					break;
+				case "Part":
+					SetupSyncPart(relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the related entity which is related to this entity with the relation specified.</summary>
+		/// <param name="relatedEntity">Related entity instance to unset, if a single entity or if a collection of entities is found and not equal to NULL, it will remove one by one in the collection.</param>
+		/// <param name="fieldName">Name of the field which is mapped onto the relation in the direction of the entity related to this entity is specified.</param>
+		/// <param name="signalRelatedEntityManyToOne">Flag indicating whether to signal the related entity it has to unset the reference to this entity (manytoone case)</param>
+		protected override void UnsetRelatedEntity(IEntityCore relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "Company":
+					DesetupSyncCompany(false, true);
+					break;
+				case "Location":
+					DesetupSyncLocation(false, true);
+					break;
+				case "Part":
+					DesetupSyncPart(false, true);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Gets a list of all entities which depend on this entity.</summary>
+		/// <returns></returns>
+		protected override List<IEntity2> GetDependingRelatedEntities()
+		{
+			List<IEntity2> toReturn = new List<IEntity2>();
+			return toReturn;
+		}
+
+		/// <summary> Gets a list of all entities this entity depends on.</summary>
+		/// <returns></returns>
+		protected override List<IEntity2> GetDependentRelatedEntities()
+		{
+			List<IEntity2> toReturn = new List<IEntity2>();
+			if(_company!=null)
+			{
+				toReturn.Add(_company);
+			}
+			if(_location!=null)
+			{
+				toReturn.Add(_location);
+			}
+			if(_part!=null)
+			{
+				toReturn.Add(_part);
+			}
+			return toReturn;
+		}
+
+		/// <summary>Gets a list of all entity collections which are associated with this instance and represent a higher amount of useful data. These collections are saved to db if the selection of sub entities
+		///  being saved is set to recursive. This method is the worker method of GetAllRelatedCollections.</summary>
+		/// <returns>Filled list of entity collections.</returns>
+		protected override List<IEntityCollection2> GetMemberEntityCollections()
+		{
+			List<IEntityCollection2> toReturn = new List<IEntityCollection2>();
+			return toReturn;
+		}
+
+		/// <summary>Gets all relations of this entity.</summary>
+		/// <returns>A list of all relations of this entity.</returns>
+		protected override List<IEntityRelation> GetAllRelations()
+		{
+			return new PartVendorRelations().GetAllRelations();
+		}
+
+		/// <summary>Creates a new instance of the factory related to this entity</summary>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(PartVendorEntityFactory));
+		}
+
+		/// <summary>Gets the related data.</summary>
+		/// <returns></returns>
+		protected override Dictionary<string, object> GetRelatedData()
+		{
+			Dictionary<string, object> toReturn = new Dictionary<string, object>();
+			toReturn.Add("Company", _company);
+			toReturn.Add("Location", _location);
+			toReturn.Add("Part", _part);
+			return toReturn;
+		}
+
+		/// <summary>Initializes the class members</summary>
+		private void InitClassMembers()
+		{
+			this.PerformDependencyInjection();
+
+			// __LLBLGENPRO_USER_CODE_REGION_START InitClassMembers
+			// __LLBLGENPRO_USER_CODE_REGION_END
+			OnInitClassMembersComplete();
+		}
+
+		#region Sync methods for only-one entities
+
+		/// <summary> Removes the sync logic for member _company</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncCompany(bool signalRelatedEntity, bool resetFKFields)
+		{
+			this.PerformDesetupSyncRelatedEntity( _company, new PropertyChangedEventHandler( OnCompanyPropertyChanged ), "Company", RalroRel.API.DataAccess.EntityDB.RelationClasses.StaticPartVendorRelations.CompanyEntityUsingCompanyPKStatic, true, signalRelatedEntity, "PartVendor", resetFKFields, new int[] { (int)PartVendorFieldIndex.CompanyPK } );
+			_company = null;
+		}
+
+		/// <summary> setups the sync logic for member _company</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncCompany(IEntityCore relatedEntity)
+		{
+			if(_company!=relatedEntity)
+			{
+				DesetupSyncCompany(true, true);
+				_company = (CompanyEntity)relatedEntity;
+				this.PerformSetupSyncRelatedEntity( _company, new PropertyChangedEventHandler( OnCompanyPropertyChanged ), "Company", RalroRel.API.DataAccess.EntityDB.RelationClasses.StaticPartVendorRelations.CompanyEntityUsingCompanyPKStatic, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnCompanyPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Removes the sync logic for member _location</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncLocation(bool signalRelatedEntity, bool resetFKFields)
+		{
+			this.PerformDesetupSyncRelatedEntity( _location, new PropertyChangedEventHandler( OnLocationPropertyChanged ), "Location", RalroRel.API.DataAccess.EntityDB.RelationClasses.StaticPartVendorRelations.LocationEntityUsingLocationPKStatic, true, signalRelatedEntity, "PartVendor", resetFKFields, new int[] { (int)PartVendorFieldIndex.LocationPK } );
+			_location = null;
+		}
+
+		/// <summary> setups the sync logic for member _location</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncLocation(IEntityCore relatedEntity)
+		{
+			if(_location!=relatedEntity)
+			{
+				DesetupSyncLocation(true, true);
+				_location = (LocationEntity)relatedEntity;
+				this.PerformSetupSyncRelatedEntity( _location, new PropertyChangedEventHandler( OnLocationPropertyChanged ), "Location", RalroRel.API.DataAccess.EntityDB.RelationClasses.StaticPartVendorRelations.LocationEntityUsingLocationPKStatic, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnLocationPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Removes the sync logic for member _part</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncPart(bool signalRelatedEntity, bool resetFKFields)
+		{
+			this.PerformDesetupSyncRelatedEntity( _part, new PropertyChangedEventHandler( OnPartPropertyChanged ), "Part", RalroRel.API.DataAccess.EntityDB.RelationClasses.StaticPartVendorRelations.PartEntityUsingPartPKStatic, true, signalRelatedEntity, "PartVendor", resetFKFields, new int[] { (int)PartVendorFieldIndex.PartPK } );
+			_part = null;
+		}
+
+		/// <summary> setups the sync logic for member _part</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncPart(IEntityCore relatedEntity)
+		{
+			if(_part!=relatedEntity)
+			{
+				DesetupSyncPart(true, true);
+				_part = (PartEntity)relatedEntity;
+				this.PerformSetupSyncRelatedEntity( _part, new PropertyChangedEventHandler( OnPartPropertyChanged ), "Part", RalroRel.API.DataAccess.EntityDB.RelationClasses.StaticPartVendorRelations.PartEntityUsingPartPKStatic, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnPartPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		#endregion
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this entity instance.</param>
+		/// <param name="fields">Fields of this entity</param>
+		private void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields ?? CreateFields();
+			this.Validator = validator;
+			InitClassMembers();
+
+			// __LLBLGENPRO_USER_CODE_REGION_START InitClassEmpty
+			// __LLBLGENPRO_USER_CODE_REGION_END
+
+			OnInitialized();
+		}
+
+		#region Class Property Declarations
+
+		/// <summary> The relations object holding all relations of this entity with other entity classes.</summary>
+		public  static PartVendorRelations Relations
+		{
+			get	{ return new PartVendorRelations(); }
+		}
+
+		/// <summary> The PK property of the Entity PartVendor</summary>
+		public virtual System.Int32 PK
+		{
+			get { return (System.Int32)GetValue((int)PartVendorFieldIndex.PK, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.PK, value); }
+		}
+
+		/// <summary> The PartPK property of the Entity PartVendor</summary>
+		public virtual Nullable<System.Int32> PartPK
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)PartVendorFieldIndex.PartPK, false); }
+			set	{ SetValue((int)PartVendorFieldIndex.PartPK, value); }
+		}
+
+		/// <summary> The LocationPK property of the Entity PartVendor</summary>
+		public virtual Nullable<System.Int32> LocationPK
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)PartVendorFieldIndex.LocationPK, false); }
+			set	{ SetValue((int)PartVendorFieldIndex.LocationPK, value); }
+		}
+
+		/// <summary> The LocationID property of the Entity PartVendor</summary>
+		public virtual System.String LocationID
+		{
+			get { return (System.String)GetValue((int)PartVendorFieldIndex.LocationID, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.LocationID, value); }
+		}
+
+		/// <summary> The LocationName property of the Entity PartVendor</summary>
+		public virtual System.String LocationName
+		{
+			get { return (System.String)GetValue((int)PartVendorFieldIndex.LocationName, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.LocationName, value); }
+		}
+
+		/// <summary> The Priority property of the Entity PartVendor</summary>
+		public virtual System.Int16 Priority
+		{
+			get { return (System.Int16)GetValue((int)PartVendorFieldIndex.Priority, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.Priority, value); }
+		}
+
+		/// <summary> The CompanyPK property of the Entity PartVendor</summary>
+		public virtual Nullable<System.Int32> CompanyPK
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)PartVendorFieldIndex.CompanyPK, false); }
+			set	{ SetValue((int)PartVendorFieldIndex.CompanyPK, value); }
+		}
+
+		/// <summary> The VendorPartNumber property of the Entity PartVendor</summary>
+		public virtual System.String VendorPartNumber
+		{
+			get { return (System.String)GetValue((int)PartVendorFieldIndex.VendorPartNumber, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.VendorPartNumber, value); }
+		}
+
+		/// <summary> The VendorPartCatalogNo property of the Entity PartVendor</summary>
+		public virtual System.String VendorPartCatalogNo
+		{
+			get { return (System.String)GetValue((int)PartVendorFieldIndex.VendorPartCatalogNo, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.VendorPartCatalogNo, value); }
+		}
+
+		/// <summary> The VendorPartURL property of the Entity PartVendor</summary>
+		public virtual System.String VendorPartURL
+		{
+			get { return (System.String)GetValue((int)PartVendorFieldIndex.VendorPartURL, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.VendorPartURL, value); }
+		}
+
+		/// <summary> The OrderUnits property of the Entity PartVendor</summary>
+		public virtual System.String OrderUnits
+		{
+			get { return (System.String)GetValue((int)PartVendorFieldIndex.OrderUnits, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.OrderUnits, value); }
+		}
+
+		/// <summary> The OrderUnitsDesc property of the Entity PartVendor</summary>
+		public virtual System.String OrderUnitsDesc
+		{
+			get { return (System.String)GetValue((int)PartVendorFieldIndex.OrderUnitsDesc, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.OrderUnitsDesc, value); }
+		}
+
+		/// <summary> The ConversionToIssueUnits property of the Entity PartVendor</summary>
+		public virtual System.Decimal ConversionToIssueUnits
+		{
+			get { return (System.Decimal)GetValue((int)PartVendorFieldIndex.ConversionToIssueUnits, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.ConversionToIssueUnits, value); }
+		}
+
+		/// <summary> The OrderUnitPrice property of the Entity PartVendor</summary>
+		public virtual System.Decimal OrderUnitPrice
+		{
+			get { return (System.Decimal)GetValue((int)PartVendorFieldIndex.OrderUnitPrice, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.OrderUnitPrice, value); }
+		}
+
+		/// <summary> The Discount property of the Entity PartVendor</summary>
+		public virtual System.Double Discount
+		{
+			get { return (System.Double)GetValue((int)PartVendorFieldIndex.Discount, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.Discount, value); }
+		}
+
+		/// <summary> The IsTax property of the Entity PartVendor</summary>
+		public virtual System.Boolean IsTax
+		{
+			get { return (System.Boolean)GetValue((int)PartVendorFieldIndex.IsTax, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.IsTax, value); }
+		}
+
+		/// <summary> The TaxRate property of the Entity PartVendor</summary>
+		public virtual System.Decimal TaxRate
+		{
+			get { return (System.Decimal)GetValue((int)PartVendorFieldIndex.TaxRate, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.TaxRate, value); }
+		}
+
+		/// <summary> The TaxCode property of the Entity PartVendor</summary>
+		public virtual System.String TaxCode
+		{
+			get { return (System.String)GetValue((int)PartVendorFieldIndex.TaxCode, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.TaxCode, value); }
+		}
+
+		/// <summary> The TaxCodeDesc property of the Entity PartVendor</summary>
+		public virtual System.String TaxCodeDesc
+		{
+			get { return (System.String)GetValue((int)PartVendorFieldIndex.TaxCodeDesc, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.TaxCodeDesc, value); }
+		}
+
+		/// <summary> The DaysToDeliver property of the Entity PartVendor</summary>
+		public virtual Nullable<System.Int32> DaysToDeliver
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)PartVendorFieldIndex.DaysToDeliver, false); }
+			set	{ SetValue((int)PartVendorFieldIndex.DaysToDeliver, value); }
+		}
+
+		/// <summary> The Comments property of the Entity PartVendor</summary>
+		public virtual System.String Comments
+		{
+			get { return (System.String)GetValue((int)PartVendorFieldIndex.Comments, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.Comments, value); }
+		}
+
+		/// <summary> The RowVersionIPAddress property of the Entity PartVendor</summary>
+		public virtual System.String RowVersionIPAddress
+		{
+			get { return (System.String)GetValue((int)PartVendorFieldIndex.RowVersionIPAddress, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.RowVersionIPAddress, value); }
+		}
+
+		/// <summary> The RowVersionUserPK property of the Entity PartVendor</summary>
+		public virtual Nullable<System.Int32> RowVersionUserPK
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)PartVendorFieldIndex.RowVersionUserPK, false); }
+			set	{ SetValue((int)PartVendorFieldIndex.RowVersionUserPK, value); }
+		}
+
+		/// <summary> The RowVersionInitials property of the Entity PartVendor</summary>
+		public virtual System.String RowVersionInitials
+		{
+			get { return (System.String)GetValue((int)PartVendorFieldIndex.RowVersionInitials, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.RowVersionInitials, value); }
+		}
+
+		/// <summary> The RowVersionDate property of the Entity PartVendor</summary>
+		public virtual System.DateTime RowVersionDate
+		{
+			get { return (System.DateTime)GetValue((int)PartVendorFieldIndex.RowVersionDate, true); }
+			set	{ SetValue((int)PartVendorFieldIndex.RowVersionDate, value); }
+		}
+
+		/// <summary> Gets / sets related entity of type 'CompanyEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(true)]
+		public virtual CompanyEntity Company
+		{
+			get { return _company; }
+			set
+			{
+				if(this.IsDeserializing)
+				{
+					SetupSyncCompany(value);
+				}
+				else
+				{
+					SetSingleRelatedEntityNavigator(value, "PartVendor", "Company", _company, true);
+				}
+			}
+		}
+
+		/// <summary> Gets / sets related entity of type 'LocationEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(true)]
+		public virtual LocationEntity Location
+		{
+			get { return _location; }
+			set
+			{
+				if(this.IsDeserializing)
+				{
+					SetupSyncLocation(value);
+				}
+				else
+				{
+					SetSingleRelatedEntityNavigator(value, "PartVendor", "Location", _location, true);
+				}
+			}
+		}
+
+		/// <summary> Gets / sets related entity of type 'PartEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(true)]
+		public virtual PartEntity Part
+		{
+			get { return _part; }
+			set
+			{
+				if(this.IsDeserializing)
+				{
+					SetupSyncPart(value);
+				}
+				else
+				{
+					SetSingleRelatedEntityNavigator(value, "PartVendor", "Part", _part, true);
+				}
+			}
+		}
+
+		/// <summary> Gets the type of the hierarchy this entity is in. </summary>
+		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
+		{
+			get { return InheritanceHierarchyType.None;}
+		}
+
+		/// <summary> Gets or sets a value indicating whether this entity is a subtype</summary>
+		protected override bool LLBLGenProIsSubType
+		{
+			get { return false;}
+		}
+
+		/// <summary>Returns the RalroRel.API.DataAccess.EntityDB.EntityType enum value for this entity.</summary>
+		[Browsable(false), XmlIgnore]
+		protected override int LLBLGenProEntityTypeValue
+		{
+			get { return (int)RalroRel.API.DataAccess.EntityDB.EntityType.PartVendorEntity; }
+		}
+
+		#endregion
+
+		/// <summary>Contains member names as defined in this entity class. Is used by the RelationPredicateFactory at runtime.</summary>
+		public static class MemberNames
+		{
+			/// <summary>Member name Company</summary>
+			public static readonly string Company = "Company";
+			/// <summary>Member name Location</summary>
+			public static readonly string Location = "Location";
+			/// <summary>Member name Part</summary>
+			public static readonly string Part = "Part";
+		}
+	}
+}
