@@ -6,6 +6,7 @@ using RalroRel.API.DataAccess.EntityDB.EntityClasses;
 using VelmeVik.Areas.WorkOrder.Models;
 using VelmeVik.Areas.WorkOrder.Models.DetailModels;
 using RalroRel.API.DataAccess.EntityDB;
+using VelmeVik.Controllers.api;
 
 namespace VelmeVik
 {
@@ -19,77 +20,80 @@ namespace VelmeVik
         {
             // Every map has to be created before the first Mapper.Map call, because the static
             // Mapper resolves maps when it is called.
-            RegisterMappingsForWOList();
-            RegisterMappingsForWODetails();
+            AutoMapper.Mapper.Initialize(cfg =>
+            {
+                RegisterMappingsForWOList(cfg);
+                RegisterMappingsForWODetails(cfg);
+            });
         }
 
 
         /// <summary>
         /// Registers the mappings for WO list.
         /// </summary>
-        private static void RegisterMappingsForWOList()
+        private static void RegisterMappingsForWOList(IMapperConfigurationExpression cfg)
         {
             // The list and detail maps share the date and status resolvers, so both screens show
             // the same values.
-            AutoMapper.Mapper.CreateMap<WorkOrderEntity, WorkOrderListModel>()
-                .ForMember(m => m.AssignmentDate, opt => opt.ResolveUsing<AssignmentDateResolver>())
-                .ForMember(m => m.Status, opt => opt.ResolveUsing<StatusResolver>());
+            cfg.CreateMap<WorkOrderEntity, WorkOrderListModel>()
+                .ForMember(m => m.AssignmentDate, opt => opt.MapFrom<AssignmentDateResolver>())
+                .ForMember(m => m.Status, opt => opt.MapFrom<StatusResolver>());
 
             //Asset mappings
-            AutoMapper.Mapper.CreateMap<AssetEntity, WorkOrderListAssetModel>()
-                .ForMember(m => m.Location, opt => opt.ResolveUsing<AssetParentLocationResolver>());
+            cfg.CreateMap<AssetEntity, WorkOrderListAssetModel>()
+                .ForMember(m => m.Location, opt => opt.MapFrom<AssetParentLocationResolver>());
         }
 
         /// <summary>
         /// Registers the mappings for WO details.
         /// </summary>
-        private static void RegisterMappingsForWODetails()
+        private static void RegisterMappingsForWODetails(IMapperConfigurationExpression cfg)
         {
             // The detail map adds part, labor, other-cost, tool and asset child maps that the list
             // map does not have.
-            AutoMapper.Mapper.CreateMap<WorkOrderEntity, WorkOrderModel>()
-                .ForMember(m => m.AssignmentDate, opt => opt.ResolveUsing<AssignmentDateResolver>())
-                .ForMember(m => m.Status, opt => opt.ResolveUsing<StatusResolver>())
+            cfg.CreateMap<WorkOrderEntity, WorkOrderModel>()
+                .ForMember(m => m.AssignmentDate, opt => opt.MapFrom<AssignmentDateResolver>())
+                .ForMember(m => m.Status, opt => opt.MapFrom<StatusResolver>())
                 .ForMember(m => m.MaterialCosts, opt => opt.MapFrom((src) => src.PartCosts));
 
-            AutoMapper.Mapper.CreateMap<WorkOrderTaskEntity, WorkOrderTaskModel>()
+            cfg.CreateMap<WorkOrderTaskEntity, WorkOrderTaskModel>()
                 .ForMember(m => m.IsHeader, opt => opt.MapFrom(src => src.IsHeaderRow))
                 .ForMember(m => m.IsSpec, opt => opt.MapFrom(src => src.IsSpecificationLinked));
 
-            AutoMapper.Mapper.CreateMap<WorkOrderLaborEntity, WorkOrderLaborCostModel>()
+            cfg.CreateMap<WorkOrderLaborEntity, WorkOrderLaborCostModel>()
                 .ForMember(m => m.Date, opt => opt.MapFrom(src => src.WorkDate))
-                .ForMember(m => m.IsEstimate, opt => opt.ResolveUsing<WOLaborCostIsEstimatResolver>())
+                .ForMember(m => m.IsEstimate, opt => opt.MapFrom<WOLaborCostIsEstimatResolver>())
                 .ForMember(m => m.EstimateHours, opt => opt.MapFrom(src => src.EstimatedHours));
 
-            AutoMapper.Mapper.CreateMap<WorkOrderPartEntity, WorkOrderMaterialCostModel>()
+            cfg.CreateMap<WorkOrderPartEntity, WorkOrderMaterialCostModel>()
                 .ForMember(m => m.PartDescription, opt => opt.MapFrom(src => src.Part.Description))
-                .ForMember(m => m.IsEstimate, opt => opt.ResolveUsing<WOPartCostIsEstimatResolver>())
+                .ForMember(m => m.IsEstimate, opt => opt.MapFrom<WOPartCostIsEstimatResolver>())
                 .ForMember(m => m.EstimateQuantity, opt => opt.MapFrom(src => src.QuantityEstimated))
                 .ForMember(m => m.ActualQuantity, opt => opt.MapFrom(src => src.QuantityActual))
                 .ForMember(m => m.LocationPK, opt => opt.MapFrom(src => src.LocationPK))
                 .ForMember(m => m.LocationID, opt => opt.MapFrom(src => src.LocationID))
                 .ForMember(m => m.LocationName, opt => opt.MapFrom(src => src.LocationName));
 
-            AutoMapper.Mapper.CreateMap<WorkOrderOtherCostEntity, WorkOrderOtherCostModel>()
+            cfg.CreateMap<WorkOrderOtherCostEntity, WorkOrderOtherCostModel>()
                 .ForMember(m => m.Comments, opt => opt.MapFrom(src => src.Description))
                 .ForMember(m => m.Date, opt => opt.MapFrom(src => src.OtherCostDate))
-                .ForMember(m => m.IsEstimate, opt => opt.ResolveUsing<WOOtherCostIsEstimatResolver>())
+                .ForMember(m => m.IsEstimate, opt => opt.MapFrom<WOOtherCostIsEstimatResolver>())
                 .ForMember(m => m.EstimateCost, opt => opt.MapFrom(src => src.EstimatedCost));
 
             // Apart from EstimateQuantity, the tool fields map to model members that have the same
             // names.
-            AutoMapper.Mapper.CreateMap<WorkOrderToolEntity, WorkOrderToolCostModel>()
+            cfg.CreateMap<WorkOrderToolEntity, WorkOrderToolCostModel>()
                 .ForMember(m => m.EstimateQuantity, opt => opt.MapFrom(src => src.QuantityEstimated));
 
             //Asset mappings
-            AutoMapper.Mapper.CreateMap<AssetEntity, WorkOrderAssetModel>()
-                .ForMember(m => m.Location, opt => opt.ResolveUsing<AssetParentLocationResolver>())
+            cfg.CreateMap<AssetEntity, WorkOrderAssetModel>()
+                .ForMember(m => m.Location, opt => opt.MapFrom<AssetParentLocationResolver>())
                 .ForMember(m => m.SerialNumber, opt => opt.MapFrom(src => src.Serial))
                 .ForMember(m => m.Specs, opt => opt.MapFrom(src => src.AssetSpecification));
 
             // ValueLow and ValueHi become the Minimum and Maximum of the spec range, and
             // ValueOptimal becomes Optimal.
-            AutoMapper.Mapper.CreateMap<AssetSpecificationEntity, WorkOrderAssetSpecModel>()
+            cfg.CreateMap<AssetSpecificationEntity, WorkOrderAssetSpecModel>()
                 .ForMember(m => m.Name, opt => opt.MapFrom(src => src.SpecificationName))
                 .ForMember(m => m.Text, opt => opt.MapFrom(src => src.ValueText))
                 .ForMember(m => m.Date, opt => opt.MapFrom(src => src.ValueDate))
@@ -102,9 +106,9 @@ namespace VelmeVik
         /// <summary>
         /// Resolves the assignment date.
         /// </summary>
-        private class AssignmentDateResolver : AutoMapper.ValueResolver<WorkOrderEntity, DateTime>
+        private class AssignmentDateResolver : AutoMapper.IValueResolver<WorkOrderEntity, object, DateTime>
         {
-            protected override DateTime ResolveCore(WorkOrderEntity source)
+            public DateTime Resolve(WorkOrderEntity source, object destination, DateTime destMember, ResolutionContext context)
             {
                 // Only the first assignment in the collection's current order is used, so the
                 // result depends on how Assignments was ordered when it was loaded.
@@ -125,9 +129,9 @@ namespace VelmeVik
         /// <summary>
         /// Resolves the WorkOrderEntity.Status to an Enum
         /// </summary>
-        private class StatusResolver : AutoMapper.ValueResolver<WorkOrderEntity, WorkOrderStatusEnum>
+        private class StatusResolver : AutoMapper.IValueResolver<WorkOrderEntity, object, WorkOrderStatusEnum>
         {
-            protected override WorkOrderStatusEnum ResolveCore(WorkOrderEntity source)
+            public WorkOrderStatusEnum Resolve(WorkOrderEntity source, object destination, WorkOrderStatusEnum destMember, ResolutionContext context)
             {
                 switch (source.Status)
                 {
@@ -170,9 +174,9 @@ namespace VelmeVik
         /// Pull out the Parent Locations from the Asset Hierarchy (since we can't 
         /// use Adj Parents)
         /// </summary>
-        private class AssetParentLocationResolver : AutoMapper.ValueResolver<AssetEntity, string>
+        private class AssetParentLocationResolver : AutoMapper.IValueResolver<AssetEntity, object, string>
         {
-            protected override string ResolveCore(AssetEntity source)
+            public string Resolve(AssetEntity source, object destination, string destMember, ResolutionContext context)
             {
                 if (source.AssetHierarchy.Count == 0)
                 {
@@ -198,9 +202,9 @@ namespace VelmeVik
         /// <summary>
         /// Determines if the LaborEntity.RecordType is an Estimate of an Actual.
         /// </summary>
-        private class WOLaborCostIsEstimatResolver : AutoMapper.ValueResolver<WorkOrderLaborEntity, bool>
+        private class WOLaborCostIsEstimatResolver : AutoMapper.IValueResolver<WorkOrderLaborEntity, object, bool>
         {
-            protected override bool ResolveCore(WorkOrderLaborEntity source)
+            public bool Resolve(WorkOrderLaborEntity source, object destination, bool destMember, ResolutionContext context)
             {
                 // A RecordType of 1 marks an estimate; every other value, including 0, is treated
                 // as an actual.
@@ -211,9 +215,9 @@ namespace VelmeVik
         /// <summary>
         /// Determines if the PartCostEntity.RecordType is an Estimate of an Actual.
         /// </summary>
-        private class WOPartCostIsEstimatResolver : AutoMapper.ValueResolver<WorkOrderPartEntity, bool>
+        private class WOPartCostIsEstimatResolver : AutoMapper.IValueResolver<WorkOrderPartEntity, object, bool>
         {
-            protected override bool ResolveCore(WorkOrderPartEntity source)
+            public bool Resolve(WorkOrderPartEntity source, object destination, bool destMember, ResolutionContext context)
             {
                 // Same rule as labor: only RecordType 1 is an estimate.
                 return source.RecordType == 1;
@@ -223,9 +227,9 @@ namespace VelmeVik
         /// <summary>
         /// Determines if the OtherCostEntity.RecordType is an Estimate of an Actual.
         /// </summary>
-        private class WOOtherCostIsEstimatResolver : AutoMapper.ValueResolver<WorkOrderOtherCostEntity, bool>
+        private class WOOtherCostIsEstimatResolver : AutoMapper.IValueResolver<WorkOrderOtherCostEntity, object, bool>
         {
-            protected override bool ResolveCore(WorkOrderOtherCostEntity source)
+            public bool Resolve(WorkOrderOtherCostEntity source, object destination, bool destMember, ResolutionContext context)
             {
                 // Same rule as labor: only RecordType 1 is an estimate.
                 return source.RecordType == 1;

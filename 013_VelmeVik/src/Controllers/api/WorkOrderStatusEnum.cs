@@ -8,6 +8,14 @@ namespace VelmeVik.Controllers.api
         Open,
         InProgress,
         Canceled,
-        Complete
+        Complete,
+        Requested,
+        Issued,
+        Responded,
+        Completed,
+        Finalized,
+        Closed,
+        OnHold,
+        Denied
     }
 }

@@ -437,14 +437,15 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
                             {
                                 // The values arrive in the order listed in SourceColumns, so
                                 // data[0] is mcStatus, data[1] responded, data[2] completed and
-                                // data[3] mcFinalized. Reordering SourceColumns without changing
-                                // these indexes would cast the wrong value.
+                                // data[3] mcFinalized; the three dates tell by being set.
+                                // Reordering SourceColumns without changing these indexes would
+                                // read the wrong value.
                                 string mcStatus = (string)data[0];
-                                bool responded = (bool)data[1];
+                                bool responded = data[1] != null;
                                 bool responseNeeded = true;
 
-                                bool completed = (bool)data[2];
-                                bool finalized = (bool)data[3];
+                                bool completed = data[2] != null;
+                                bool finalized = data[3] != null;
 
                                 // A finalized order counts as completed even if its completion
                                 // flag is not set.
@@ -679,12 +680,10 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
                                     DestinationColumns = new string[] {"locationPK", "locationID", "locationName"},
                                     Mutator = new RalroRel.API.DPL.BaseObjects.Mutators.DelegateMutator(data =>
                                         {
-                                            // These casts and ToString calls throw if a location
-                                            // value is null, so every part cost row is expected to
-                                            // carry all five values.
-                                            int locationPK = (int)data[0];
-                                            string locationID = data[1].ToString();
-                                            string locationName = data[2].ToString();
+                                            // A part cost without a location carries nulls here.
+                                            int? locationPK = (int?)data[0];
+                                            string locationID = data[1]?.ToString();
+                                            string locationName = data[2]?.ToString();
                                             bool outOfPocket = (bool)data[3];
                                             bool directIssue = (bool)data[4];
 

@@ -17,7 +17,6 @@ using RalroRel.API.DPL.WO.Data;
 using RalroRel.API.DPL.WO.Writer;
 using VelmeVik.Areas.WorkOrder.Models;
 using VelmeVik.App_General;
-using VelmeVik.Areas.Asset.Models;
 
 namespace VelmeVik.Areas.WorkOrder.Controllers.api
 {

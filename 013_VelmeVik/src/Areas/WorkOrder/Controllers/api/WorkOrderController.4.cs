@@ -41,6 +41,9 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
 
 
 
+        // The display statuses CalculateStatus names.
+        private enum WorkOrderStatus { REQUESTED, ISSUED, MODIFIED, CREATED, OPEN, COMPLETED }
+
         private static object[] CalculateStatus(object[] objects)
         {
 

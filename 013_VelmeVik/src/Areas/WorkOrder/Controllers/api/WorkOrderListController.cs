@@ -12,7 +12,6 @@ using RalroRel.API.DataAccess.EntityDB.EntityClasses;
 using RalroRel.API.DataAccess.EntityDB.DatabaseSpecific;
 using RalroRel.API.DataAccess.EntityDB.Linq;
 using RalroRel.API.DataAccess.EntityDB.FactoryClasses;
-using RalroRel.API.DataAccess.EntityDB.DaoClasses;
 using RalroRel.API.DataAccess.EntityDB.HelperClasses;
 using SD.LLBLGen.Pro.LinqSupportClasses;
 using SD.LLBLGen.Pro.QuerySpec;
@@ -81,8 +80,8 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
             var data = DataEngine.ReadData(requestSettings, extraParameters, connectionData);
             DataEngine.WriteData(data, requestSettings, extraParameters, connectionData);
 
-            // The stream is returned without being rewound, so the caller reads it from the
-            // position the writer left.
+            // The stream is returned without being rewound; the [JSONStream] filter sends it
+            // from its start.
             return new JSONStream { Stream = stream };
         }
 
@@ -213,7 +212,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
                                                                }
                                                                if (objects[2] != null)
                                                                {
-                                                                   return new[] { Enum.GetName(typeof(WorkOrderStatus), WorkOrderStatus.Complete) };
+                                                                   return new[] { Enum.GetName(typeof(WorkOrderStatus), WorkOrderStatus.Completed) };
                                                                }
                                                                if (objects[1] != null)
                                                                {
