@@ -687,7 +687,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 			// Index 0 relies on GetRelationsForField returning a relation for "Part". A name
 			// missing from its switch yields an empty collection, and this indexing fails. Each
 			// access builds a new element, so callers can configure it without affecting others.
-			get	{ return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(PartEntityFactory))), (IEntityRelation)GetRelationsForField("Part")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.PartLocationEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.PartEntity, 0, null, null, null, null, "Part", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(PartEntityFactory))), (IEntityRelation)GetRelationsForField("Part")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.PartLocationEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.PartEntity, 0, null, null, null, null, "Part", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}		
 		
 		/// <summary> Creates a new PrefetchPathElement2 instance, to use for prefetch paths, for the navigator property with the name specified</summary>
@@ -695,9 +695,9 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		/// <remarks> Use this property to specify prefetch paths for fieldnames. If you want to reference another (mapped) name, use the overload PrefetchPathElement(string, string). </remarks>
 		public static IPrefetchPathElement2 PrefetchPathStockroom
 		{
-			// Stockroom is prefetched as ManyToOne, unlike Part's OneToOne. Index 0 has the same
+			// Stockroom is prefetched as OneToOne, unlike Part's ManyToOne. Index 0 has the same
 			// dependency on GetRelationsForField as PrefetchPathPart.
-			get	{ return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(StockroomEntityFactory))), (IEntityRelation)GetRelationsForField("Stockroom")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.PartLocationEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.StockroomEntity, 0, null, null, null, null, "Stockroom", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(StockroomEntityFactory))), (IEntityRelation)GetRelationsForField("Stockroom")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.PartLocationEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.StockroomEntity, 0, null, null, null, null, "Stockroom", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); }
 		}
 		
 		/// <summary>The relations object holding all relations of this entity with other entity classes.</summary>
