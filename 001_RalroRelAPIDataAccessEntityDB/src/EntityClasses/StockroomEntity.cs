@@ -584,8 +584,8 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			get
 			{
-				// From this side the 1:1 link is fetched as ManyToOne, into an untyped collection.
-				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(PartLocationEntityFactory))), (IEntityRelation)GetRelationsForField("PartLocation")[0], (int)EntityType.StockroomEntity, (int)EntityType.PartLocationEntity, 0, null, null, null, null, "PartLocation", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				// From this side the 1:1 link is fetched as OneToOne, into an untyped collection.
+				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(PartLocationEntityFactory))), (IEntityRelation)GetRelationsForField("PartLocation")[0], (int)EntityType.StockroomEntity, (int)EntityType.PartLocationEntity, 0, null, null, null, null, "PartLocation", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
 			}
 		}
 
