@@ -379,7 +379,7 @@ namespace RalroRel.API.DPL
 					.Where(f => f.Settings.DataWriter != null && f.Settings.StoredWriter == null))
 				{
 					var childWriter = child.Settings.DataWriter.CreateWriter(child.Settings.WriterStream, mappingParameters, connectionData, child.Settings);
-					childWriter = ExtendWriter(childWriter, mappingSettings, mappingParameters, connectionData);
+					childWriter = ExtendWriter(childWriter, child.Settings, mappingParameters, connectionData);
 					child.Settings.StoredWriter = childWriter;
 				}
 			}
@@ -416,7 +416,7 @@ namespace RalroRel.API.DPL
 					{
 						InternalDataMappingSettingsChild child = mappingSettings.Children.First(child1 => (child1.WriterName ?? child1.ReaderName) == pair.Key);
 
-						IDataMappingWriter childWriter = child.Settings.StoredWriter ?? ExtendWriter(writer.GetChildWriter(child.WriterName, rowProcessingInfo.RowData, connectionData), mappingSettings, mappingParameters, connectionData);
+						IDataMappingWriter childWriter = child.Settings.StoredWriter ?? ExtendWriter(writer.GetChildWriter(child.WriterName, rowProcessingInfo.RowData, connectionData), child.Settings, mappingParameters, connectionData);
 						WriteRows(pair.Value, childWriter, child.Settings, mappingParameters, connectionData, currentIdentity);
 					}
 				}
