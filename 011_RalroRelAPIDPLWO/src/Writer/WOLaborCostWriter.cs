@@ -114,6 +114,8 @@ namespace RalroRel.API.DPL.WO.Writer
             // Rates are copied from this worker on every save, so later rate changes on the worker
             // are applied again when the entry is re-imported.
             EmployeeEntity laborInfo = rowObject.Change.Labor;
+            // Without a worker the row cannot be priced; the lookup error was already reported.
+            if (laborInfo == null) return;
             if (columnsWithData.IsSet(r => r.Change.LaborPK))
             {
                 entity.LaborPK = rowObject.Change.LaborPK.Value;
