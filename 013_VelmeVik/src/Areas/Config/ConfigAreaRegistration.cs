@@ -21,6 +21,13 @@ namespace VelmeVik.Areas.Config
             // {controller}/{action}.
             WebApiConfig.Register(context);
 
+            // The App pages take the session token as their last path segment.
+            context.MapRoute(
+                "Config_app",
+                "Config/App/{action}/{sessionToken}",
+                new { controller = "App" }
+            );
+
             context.MapRoute(
                 "Config_default",
                 "Config/{controller}/{action}/{id}",
