@@ -75,11 +75,13 @@ namespace VelmeVik.Areas.Config.Controllers.api
                 // Each column set starts from a fresh copy of the full pool.
                 var allFields = hiddenFields.ToArray().ToList();
 
+                var newColumns = new List<List<UILayoutFieldModel>>();
+
                 for (var i = 0; i < layout.FieldsForColumnOrder.Count; i++)
                 {
                     // The submitted column index must already exist in the stored layout, or
                     // indexing throws.
-                    currLayoutForColumn.FieldsForColumnOrder[i].Clear();
+                    newColumns.Add(new List<UILayoutFieldModel>(currLayoutForColumn.FieldsForColumnOrder[i].Count));
 
                     for (var j = 0; j < layout.FieldsForColumnOrder[i].Count; j++)
                     {
@@ -88,8 +90,14 @@ namespace VelmeVik.Areas.Config.Controllers.api
                         // other 2.
                         var field = allFields.First(f => f.ID == layout.FieldsForColumnOrder[i][j].ID);
                         allFields.Remove(field);
-                        currLayoutForColumn.FieldsForColumnOrder[i].Add(field);
+                        newColumns[i].Add(field);
                     }
+                }
+
+                for (var i = 0; i < newColumns.Count; i++)
+                {
+                    currLayoutForColumn.FieldsForColumnOrder[i].Clear();
+                    currLayoutForColumn.FieldsForColumnOrder[i].AddRange(newColumns[i]);
                 }
 
                 // Fields the request did not place become hidden, so none are lost.
