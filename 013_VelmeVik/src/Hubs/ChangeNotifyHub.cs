@@ -36,8 +36,8 @@ namespace VelmeVik.Hubs
             if (String.IsNullOrWhiteSpace(clientID))
                 throw new ArgumentNullException("clientID", "Client ID was not set prior to call, ensure an Announce is called first.");
 
-            var list = ClientInterests.GetOrAdd(clientID, s => new List<InterestedInfo>());
-            list.Add(interestedInfo);
+            ClientInterests.AddOrUpdate(clientID, s => new List<InterestedInfo> { interestedInfo },
+                (s, current) => new List<InterestedInfo>(current) { interestedInfo });
         }
 
         public static void NotifyOfChanges(InterestedInfo itemToChange)
@@ -54,7 +54,7 @@ namespace VelmeVik.Hubs
             var clientGroupsThatCare =
                 (from item in ClientInterests
                  where item.Value.FirstOrDefault(l => l.Table == changedItem.Table &&
-                    (l.ID == changedItem.ID || l.PK == changedItem.PK)) != null
+                    ((changedItem.ID != null && l.ID == changedItem.ID) || (changedItem.PK.HasValue && l.PK == changedItem.PK))) != null
                  select item)
                 .ToList();
 
