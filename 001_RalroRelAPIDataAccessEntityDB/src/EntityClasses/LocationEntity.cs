@@ -714,7 +714,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 			{
 				// Supervisor is prefetched as a single related entity with the Labor factory,
 				// through the one-way relation.
-				return new PrefetchPathElement2(new RalroRel.API.DataAccess.EntityDB.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(RalroRel.API.DataAccess.EntityDB.FactoryClasses.LaborEntityFactory))), (IEntityRelation)GetRelationsForField("Supervisor")[0], (int)EntityType.LocationEntity, (int)EntityType.LaborEntity, 0, null, null, null, null, "Supervisor", RelationType.OneToOne);
+				return new PrefetchPathElement2(new RalroRel.API.DataAccess.EntityDB.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(RalroRel.API.DataAccess.EntityDB.FactoryClasses.LaborEntityFactory))), (IEntityRelation)GetRelationsForField("Supervisor")[0], (int)EntityType.LocationEntity, (int)EntityType.LaborEntity, 0, null, null, null, null, "Supervisor", RelationType.ManyToOne);
 			}
 		}
 		
@@ -724,7 +724,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new RalroRel.API.DataAccess.EntityDB.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(RalroRel.API.DataAccess.EntityDB.FactoryClasses.RepairCenterEntityFactory))), (IEntityRelation)GetRelationsForField("RepairCenter")[0], (int)EntityType.LocationEntity, (int)EntityType.RepairCenterEntity, 0, null, null, null, null, "RepairCenter", RelationType.OneToOne);
+				return new PrefetchPathElement2(new RalroRel.API.DataAccess.EntityDB.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(RalroRel.API.DataAccess.EntityDB.FactoryClasses.RepairCenterEntityFactory))), (IEntityRelation)GetRelationsForField("RepairCenter")[0], (int)EntityType.LocationEntity, (int)EntityType.RepairCenterEntity, 0, null, null, null, null, "RepairCenter", RelationType.ManyToOne);
 			}
 		}
 
