@@ -26,6 +26,7 @@ namespace VelmeVik.Tests
                 "", "Home/DebugIndex", "Home/About", "Home/Contact", "About", "App/" + Token,
                 "Login/Home/Login",
                 "Config/App", "Config/App/Advanced?sessionToken=" + Token, "Config/App/DeleteData?sessionToken=" + Token,
+                "Config/App/Advanced/" + Token, "Config/App/DeleteData/" + Token,
                 "Config/UILayout", "Config/UILayout/Layout/9CA87444-A9E7-4504-A938-E4C0985D84CA",
                 "HelpAbout/BrowserInfo", "HelpAbout/BrowserInfo/BrowserProblem",
                 "Languages/Home", "Languages/Home/EditPhrases", "Languages/Home/GetTemplate/Phrase",

@@ -100,6 +100,9 @@ namespace VelmeVik.Tests
             var other = InMemoryConnection.Open<ChangeNotifyHub>();
             other.Invoke("Announce");
             other.Invoke("RegisterInterest", new InterestedInfo { Table = "Language" });
+            var otherPhrase = InMemoryConnection.Open<ChangeNotifyHub>();
+            otherPhrase.Invoke("Announce");
+            otherPhrase.Invoke("RegisterInterest", new InterestedInfo { Table = "Phrase", ID = Guid.NewGuid().ToString() });
             var notAnnounced = InMemoryConnection.Open<ChangeNotifyHub>();
             Assert.Throws<ArgumentNullException>(() => notAnnounced.Invoke("RegisterInterest", new InterestedInfo { Table = "Phrase" }));
 
@@ -109,6 +112,7 @@ namespace VelmeVik.Tests
             Assert.Equal("onChange", call.Method);
             Assert.Equal(new object[] { "Phrase", id.ToString() }, call.Args);
             Assert.Empty(other.Received);
+            Assert.Empty(otherPhrase.Received);
         }
 
         [Fact]
@@ -122,6 +126,10 @@ namespace VelmeVik.Tests
             Assert.Equal(LayoutFields.Take(5), columns["FieldsForColumnOrder"][0].Select(f => (Guid)f["ID"]));
             Assert.Equal(LayoutFields.Skip(5), columns["HiddenFields"].Select(f => (Guid)f["ID"]));
             Assert.Equal(HttpStatusCode.InternalServerError, Send(HttpMethod.Put, "Config/api/LayoutApi/" + Guid.NewGuid(), body.ToString()).StatusCode);
+            // a column naming an unknown field is refused, and the stored layout stays as it was
+            var unknown = new JArray(new JObject { ["NumberOfColumns"] = 1, ["FieldsForColumnOrder"] = new JArray((object)new JArray(new JObject { ["ID"] = LayoutFields[0].ToString() }, new JObject { ["ID"] = Guid.NewGuid().ToString() })) });
+            Assert.Equal(HttpStatusCode.InternalServerError, Send(HttpMethod.Put, "Config/api/LayoutApi/" + LayoutID, unknown.ToString()).StatusCode);
+            Assert.Equal(columns.ToString(), Get("Config/api/LayoutApi?layout=" + LayoutID)["LayoutForColumns"][0].ToString());
 
             // the view helper reads the same layout (in this process)
             var html = new HtmlHelper(new ViewContext(), new ViewDataHolder());
