@@ -1,16 +1,16 @@
 #!/usr/bin/env bash
-# Starts the built web app (013_VelmeVik/src) under Debian's fastcgi-mono-server4 behind nginx-light on
+# Starts the built web app (VelmeVik) under Debian's fastcgi-mono-server4 behind nginx-light on
 # 127.0.0.1:PORT (default 8080). Runs in the foreground until SIGTERM/SIGINT, then stops both servers.
-# Build first: dotnet build 013_VelmeVik/VelmeVik.csproj
+# Build first: dotnet build VelmeVik/VelmeVik.csproj
 set -euo pipefail
 
 PORT="${1:-8080}"
 ROOT_DIR="$(cd "$(dirname "$0")/.." && pwd)"
-APP_DIR="$ROOT_DIR/013_VelmeVik/src"
+APP_DIR="$ROOT_DIR/VelmeVik"
 RUN_DIR="$ROOT_DIR/run/$PORT"
 
 if [ ! -f "$APP_DIR/bin/VelmeVik.dll" ]; then
-  echo "start.sh: $APP_DIR/bin/VelmeVik.dll is missing; build first (dotnet build 013_VelmeVik/VelmeVik.csproj)" >&2
+  echo "start.sh: $APP_DIR/bin/VelmeVik.dll is missing; build first (dotnet build VelmeVik/VelmeVik.csproj)" >&2
   exit 1
 fi
 

@@ -20,7 +20,7 @@ namespace VelmeVik.Tests
         public AccountData()
         {
             Directory.CreateDirectory(Folder);
-            string appData = Path.Combine(FindRoot(), "013_VelmeVik", "src", "App_Data");
+            string appData = Path.Combine(FindRoot(), "VelmeVik", "App_Data");
             // the container resource names the server folder: here this folder instead of the run's App_Data
             File.WriteAllText(Path.Combine(Folder, "MCRegistrationSA.sql"),
                 File.ReadAllText(Path.Combine(appData, "MCRegistrationSA.sql")).Replace("'App_Data'", "'" + Folder + "'"));

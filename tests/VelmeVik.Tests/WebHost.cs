@@ -25,7 +25,7 @@ namespace VelmeVik.Tests
         public WebHostFixture()
         {
             RepoRoot = FindRepoRoot();
-            AppRoot = Path.Combine(RepoRoot, "013_VelmeVik", "src");
+            AppRoot = Path.Combine(RepoRoot, "VelmeVik");
             foreach (var db in Directory.GetFiles(Path.Combine(AppRoot, "App_Data"), "*.sqlite"))
                 File.Delete(db);
             if (Directory.Exists(Path.Combine(AppRoot, "log")))

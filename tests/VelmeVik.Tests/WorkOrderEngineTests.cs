@@ -36,7 +36,7 @@ namespace VelmeVik.Tests
             Directory.CreateDirectory(Folder);
             var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!File.Exists(Path.Combine(dir.FullName, "VelmeVik.slnx"))) dir = dir.Parent;
-            File.Copy(Path.Combine(dir.FullName, "013_VelmeVik", "src", "App_Data", "entCustomer.sql"), Path.Combine(Folder, "entCustomer.sql"));
+            File.Copy(Path.Combine(dir.FullName, "VelmeVik", "App_Data", "entCustomer.sql"), Path.Combine(Folder, "entCustomer.sql"));
             Connection = new Conn { ConnectionString = "Data Source=" + Folder + ";Initial Catalog=entCustomer", UserPK = 1, IPAddress = "10.0.0.9" };
         }
 
