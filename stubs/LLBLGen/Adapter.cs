@@ -604,22 +604,22 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		private void RunInTransaction(Action action)
 		{
-			bool own = !IsTransactionInProgress;
-			if(own)
+			bool ownsTransaction = !IsTransactionInProgress;
+			if(ownsTransaction)
 			{
 				StartTransaction(IsolationLevel.ReadCommitted, "Save");
 			}
 			try
 			{
 				action();
-				if(own)
+				if(ownsTransaction)
 				{
 					Commit();
 				}
 			}
 			catch
 			{
-				if(own && IsTransactionInProgress)
+				if(ownsTransaction && IsTransactionInProgress)
 				{
 					Rollback();
 				}

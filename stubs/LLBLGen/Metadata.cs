@@ -128,8 +128,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				}
 			}
 			var chain = new List<string> { elementName };
-			var inh = _inheritance as InheritanceInfoProviderBase;
-			for(string super = inh == null ? null : inh.GetSuperTypeName(elementName); !string.IsNullOrEmpty(super); super = inh.GetSuperTypeName(super))
+			var inheritance = _inheritance as InheritanceInfoProviderBase;
+			for(string super = inheritance == null ? null : inheritance.GetSuperTypeName(elementName); !string.IsNullOrEmpty(super); super = inheritance.GetSuperTypeName(super))
 			{
 				chain.Add(super);
 			}
@@ -341,7 +341,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 	public interface IInheritanceInfoProvider
 	{
-		IInheritanceInfo GetInheritanceInfo(string entityName, bool forFkSide);
+		IInheritanceInfo GetInheritanceInfo(string entityName, bool isStartEntity);
 		IRelationCollection GetHierarchyRelations(string entityName, string objectAlias);
 		IEntityFactoryCore GetEntityFactory(string entityName, object[] fieldValues, Dictionary<string, int> entityFieldStartIndexesPerEntity);
 		IPredicateExpression GetEntityTypeFilter(string entityName, string objectAlias, bool negate);
@@ -382,7 +382,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return _infos.Values.Where(i => i.EntityName == entityName || CheckIfIsSubTypeOf(i.EntityName, entityName));
 		}
 
-		public IInheritanceInfo GetInheritanceInfo(string entityName, bool forFkSide) { return GetInfo(entityName); }
+		public IInheritanceInfo GetInheritanceInfo(string entityName, bool isStartEntity) { return GetInfo(entityName); }
 
 		public IRelationCollection GetHierarchyRelations(string entityName, string objectAlias) { return new RelationCollection(); }
 

@@ -23,9 +23,9 @@ namespace LinqToQuerystring
             foreach (var option in text.Split(new[] { "&$" }, StringSplitOptions.RemoveEmptyEntries))
             {
                 var pair = option.StartsWith("$") ? option.Substring(1) : option;
-                int eq = pair.IndexOf('=');
-                if (eq < 0 || !string.Equals(pair.Substring(0, eq), "filter", StringComparison.OrdinalIgnoreCase)) continue;
-                var filter = Uri.UnescapeDataString(pair.Substring(eq + 1));
+                int equalsAt = pair.IndexOf('=');
+                if (equalsAt < 0 || !string.Equals(pair.Substring(0, equalsAt), "filter", StringComparison.OrdinalIgnoreCase)) continue;
+                var filter = Uri.UnescapeDataString(pair.Substring(equalsAt + 1));
                 if (filter.Trim().Length == 0) continue;
                 var parameter = Expression.Parameter(typeof(T), "o");
                 var body = new FilterParser(filter, parameter).Parse();
