@@ -61,7 +61,7 @@ namespace VelmeVik.Tests
             _data = data;
         }
 
-        // J1 at library level: the login check of McMembershipProvider over the registration database (opened from an INI path)
+        // At library level: the login check of McMembershipProvider over the registration database (opened from an INI path)
         [Fact]
         public void Membership_ChecksLogonHash_AndGivesUserGuid()
         {
@@ -82,13 +82,13 @@ namespace VelmeVik.Tests
             // the registration database is created by the registration model first, as login does in the run
             using (var provider = new McMembershipProvider(_data.IniPath)) provider.GetUserGuid("demo");
 
-            var provider2 = new MCConnectionStringProvider(_data.IniPath);
-            var builder = new SqlConnectionStringBuilder(provider2.EntityDatabaseConnection("Demo"));
+            var connectionStrings = new MCConnectionStringProvider(_data.IniPath);
+            var builder = new SqlConnectionStringBuilder(connectionStrings.EntityDatabaseConnection("Demo"));
             Assert.Equal(_data.Folder, builder.DataSource);
             Assert.Equal("entCustomer", builder.InitialCatalog);
 
-            Assert.Throws<ArgumentNullException>(() => provider2.EntityDatabaseConnection(""));
-            Assert.Throws<ArgumentException>(() => provider2.EntityDatabaseConnection("NoSuchKey"));
+            Assert.Throws<ArgumentNullException>(() => connectionStrings.EntityDatabaseConnection(""));
+            Assert.Throws<ArgumentException>(() => connectionStrings.EntityDatabaseConnection("NoSuchKey"));
         }
 
         // The INI branch (FromINI on): server, non-standard port and catalog come from the [EntityDatabase] section, no key needed

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace VelmeVik.Tests
 {
-    /// <summary>J1 (log in) and J2 (account record of a session) through the web API, the seeded user of App_Data.</summary>
+    /// <summary>Logging in and the account record of a session, through the web API, the seeded user of App_Data.</summary>
     [Collection("Web")]
     public class AccountWebTests
     {
@@ -31,7 +31,7 @@ namespace VelmeVik.Tests
         }
 
         [Fact]
-        public void J1_Login_GivesUserGuidAsToken_WrongHashInvalid()
+        public void Login_GivesUserGuidAsToken_WrongHashInvalid()
         {
             JObject ok = Login(AccountData.Hash);
             Assert.True(Is(ok["Status"], "Success", 1), ok.ToString());
@@ -42,7 +42,7 @@ namespace VelmeVik.Tests
         }
 
         [Fact]
-        public void J2_AccountRecord_OfToken_UnknownTokenRefused()
+        public void AccountRecord_OfToken_UnknownTokenRefused()
         {
             Guid token = (Guid)Login(AccountData.Hash)["SessionToken"];
             HttpResponseMessage response = _client.GetAsync("api/Account?sessionToken=" + token).Result;

@@ -18,7 +18,7 @@ using Xunit;
 namespace VelmeVik.Tests
 {
     /// <summary>
-    /// The data engine as the work order jobs use it: a JSON document read into typed rows and
+    /// The data engine as the work order API uses it: a JSON document read into typed rows and
     /// written through a typed writer (save), and objects read into JSON (list, detail, asset).
     /// </summary>
     public class DataEngineTests

@@ -1,11 +1,12 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using Xunit;
 
 namespace VelmeVik.Tests
 {
     /// <summary>
-    /// J15: every MVC action that returns a view opens with status 200.
+    /// Every MVC action that returns a view opens with status 200.
     /// </summary>
     [Collection("Web")]
     public class PagesTests
@@ -33,21 +34,21 @@ namespace VelmeVik.Tests
                 "WorkOrder/Master/List?sessionToken=" + Token, "WorkOrder/Master/NewWO?sessionToken=" + Token,
                 "WorkOrder/Master/WOListFilter",
             };
-            foreach (var a in "WOEdit WOEdit_Template LaborCost PartCost ToolCost OtherCost ProofOfWork ProofOfWorkSignature SignatureCapture SignatureCaptureTest2 PictureCaptureTest1".Split(' '))
-                urls.Add("WorkOrder/Edit/" + a);
-            foreach (var c in new[] { "ErrorManagement/SyncErrors/", "WorkOrder/Master/", "AlphaBetaTestOnly/KnockoutDemos/" })
-                urls.AddRange(new[] { "", "Create", "Details/1", "Edit/1", "Delete/1" }.Select(a => c + a));
+            foreach (var action in "WOEdit WOEdit_Template LaborCost PartCost ToolCost OtherCost ProofOfWork ProofOfWorkSignature SignatureCapture SignatureCaptureTest2 PictureCaptureTest1".Split(' '))
+                urls.Add("WorkOrder/Edit/" + action);
+            foreach (var controller in new[] { "ErrorManagement/SyncErrors/", "WorkOrder/Master/", "AlphaBetaTestOnly/KnockoutDemos/" })
+                urls.AddRange(new[] { "", "Create", "Details/1", "Edit/1", "Delete/1" }.Select(action => controller + action));
             urls.Remove("ErrorManagement/SyncErrors/Details/1"); // SyncErrors has no Details action
             urls.Add("ErrorManagement/SyncErrors/List");
-            foreach (var a in "ChaiseLounge ChaiseLounge/ChaiseTest1 JQM/pageTransitionsDemo JQM/pageTransitionsDemoTarget KnockoutDemos/BasicMVVM KnockoutDemos/BasicDynamicMVVM KnockoutDemos/FormatEditExamples KnockoutDemos/BasicArrayTableExample KnockoutDemos/BasicArrayULLIExample KnockoutDemos/TwoWayPlusFadeStars Master Master/FormatEditExamples NumeralDemos NumeralDemos/Localized PeterQuickTest PeterQuickTest/SystemDBTest000 PeterQuickTest/SystemDBTest001 PeterQuickTest/SystemDBTest002 PeterQuickTest/SystemDBTest003 PeterQuickTest/JavaScriptAsyncTest1 PeterQuickTest/SignaturePadQuickTest".Split(' '))
-                urls.Add("AlphaBetaTestOnly/" + a);
+            foreach (var page in "ChaiseLounge ChaiseLounge/ChaiseTest1 JQM/pageTransitionsDemo JQM/pageTransitionsDemoTarget KnockoutDemos/BasicMVVM KnockoutDemos/BasicDynamicMVVM KnockoutDemos/FormatEditExamples KnockoutDemos/BasicArrayTableExample KnockoutDemos/BasicArrayULLIExample KnockoutDemos/TwoWayPlusFadeStars Master Master/FormatEditExamples NumeralDemos NumeralDemos/Localized PeterQuickTest PeterQuickTest/SystemDBTest000 PeterQuickTest/SystemDBTest001 PeterQuickTest/SystemDBTest002 PeterQuickTest/SystemDBTest003 PeterQuickTest/JavaScriptAsyncTest1 PeterQuickTest/SignaturePadQuickTest".Split(' '))
+                urls.Add("AlphaBetaTestOnly/" + page);
 
             var failures = new List<string>();
             foreach (var url in urls)
             {
                 using (var response = _host.Client.GetAsync(url).Result)
                 {
-                    if ((int)response.StatusCode != 200)
+                    if (response.StatusCode != HttpStatusCode.OK)
                         failures.Add(url + " -> " + (int)response.StatusCode);
                 }
             }

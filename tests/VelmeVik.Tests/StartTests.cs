@@ -3,7 +3,7 @@ using Xunit;
 
 namespace VelmeVik.Tests
 {
-    /// <summary>J16: the README start runs Application_Start, which registers the areas, their and the root Web API routes and the MVC routes.</summary>
+    /// <summary>The README start runs Application_Start, which registers the areas, their and the root Web API routes and the MVC routes.</summary>
     [Collection("Web")]
     public class StartTests
     {

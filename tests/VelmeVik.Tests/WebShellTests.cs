@@ -17,7 +17,7 @@ using Xunit;
 
 namespace VelmeVik.Tests
 {
-    /// <summary>The in-memory jobs of the web shell (J8-J14), through the started program.</summary>
+    /// <summary>The in-memory parts of the web shell (languages, systems, phrases, change notification, layout, client log), through the started program.</summary>
     [Collection("Web")]
     public class WebShellTests
     {
@@ -51,7 +51,7 @@ namespace VelmeVik.Tests
         }
 
         [Fact]
-        public void J8_Languages_ListOneAndSelectList()
+        public void Languages_ListOneAndSelectList()
         {
             var all = (JArray)Get("Languages/api/Language");
             Assert.Equal(8, all.Count);
@@ -63,7 +63,7 @@ namespace VelmeVik.Tests
         }
 
         [Fact]
-        public void J9_Systems_ListAndSelectList()
+        public void Systems_ListAndSelectList()
         {
             var all = (JArray)Get("Languages/api/System");
             Assert.Equal(10, all.Count);
@@ -72,7 +72,7 @@ namespace VelmeVik.Tests
         }
 
         [Fact]
-        public void J10_Phrases_ListOneAndSaveKeepsBlankFields()
+        public void Phrases_ListOneAndSaveKeepsBlankFields()
         {
             var list = (JArray)JToken.Parse(Send(HttpMethod.Post, "Languages/api/Phrases",
                 "{\"languageID\":\"00-00-00\",\"systemIDs\":[\"VelmeVik:Languages\"]}").Content.ReadAsStringAsync().Result);
@@ -89,7 +89,7 @@ namespace VelmeVik.Tests
         }
 
         [Fact]
-        public void J11_SavedPhraseIsAnnouncedToInterestedConnectionsOnly()
+        public void SavedPhraseIsAnnouncedToInterestedConnectionsOnly()
         {
             var phrases = new PhrasesController();
             var id = phrases.GetPhrasesList(new PhrasesController.PhraseSelectionFilters { languageID = "00-00-00", systemIDs = new[] { "VelmeVik" } }).First().ID.Value;
@@ -116,7 +116,7 @@ namespace VelmeVik.Tests
         }
 
         [Fact]
-        public void J12_LayoutPutChangesGetAndFieldVisibility()
+        public void LayoutPutChangesGetAndFieldVisibility()
         {
             // five of the seven fields in the one column: the other two become hidden
             var placed = LayoutFields.Take(5).Select(f => new JObject { ["ID"] = f.ToString() });
@@ -149,7 +149,7 @@ namespace VelmeVik.Tests
         }
 
         [Fact]
-        public void J13_ClientLogEntriesLandInMceLog()
+        public void ClientLogEntriesLandInMceLog()
         {
             Assert.Equal(HttpStatusCode.NoContent, Send(HttpMethod.Post, "api/Logging",
                 "{\"Severity\":\"Warning\",\"Application\":\"handheld\",\"Category\":\"sync\",\"Message\":\"posted entry\",\"Date\":\"2026-01-02T03:04:05\"}").StatusCode);
@@ -163,7 +163,7 @@ namespace VelmeVik.Tests
         }
 
         [Fact]
-        public void J14_ExceptionOfAnApiActionIsLogged()
+        public void ExceptionOfAnApiActionIsLogged()
         {
             var unknown = Guid.NewGuid().ToString();
             Assert.Equal(HttpStatusCode.InternalServerError, Send(HttpMethod.Put, "Languages/api/Phrases/" + unknown, "{\"Phrase\":\"x\"}").StatusCode);

@@ -198,7 +198,7 @@ namespace VelmeVik.Tests
         internal static IDataMappingSettings SaveMapping(string json)
         {
             var fromUtc = new DateFromUTCConverter();
-            Func<string, System.Linq.Expressions.Expression<Func<WOTaskItem, object>>, DataColumnSettings<WOTaskItem>> task = (s, f) => new DataColumnSettings<WOTaskItem> { SourceField = s, FieldName = f };
+            Func<string, System.Linq.Expressions.Expression<Func<WOTaskItem, object>>, DataColumnSettings<WOTaskItem>> taskColumn = (s, f) => new DataColumnSettings<WOTaskItem> { SourceField = s, FieldName = f };
             return new DataMappingSettings<WODataItem>
             {
                 DataReader = new JSONReaderProvider(),
@@ -229,7 +229,7 @@ namespace VelmeVik.Tests
                             Columns = new List<DataColumnSettings<WOTaskItem>>
                             {
                                 new DataColumnSettings<WOTaskItem, WODataItem> { SourceField = "../key.key", FieldName = f => f.Key.WOPK, IsRequired = true, ParentFieldReference = f => f.Key.WOPK },
-                                task("key.key", f => f.Key.PK), task("isNew", f => f.IsNew), task("new.isComplete", f => f.Change.IsComplete), task("new.isFailed", f => f.Change.IsFailed)
+                                taskColumn("key.key", f => f.Key.PK), taskColumn("isNew", f => f.IsNew), taskColumn("new.isComplete", f => f.Change.IsComplete), taskColumn("new.isFailed", f => f.Change.IsFailed)
                             }
                         }
                     },

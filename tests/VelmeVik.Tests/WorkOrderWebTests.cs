@@ -8,7 +8,7 @@ using Xunit;
 
 namespace VelmeVik.Tests
 {
-    /// <summary>J3-J6 (list, open and save work orders, view an asset) through the web API, with the seeded user's token and the run's data of App_Data.</summary>
+    /// <summary>Listing, opening and saving work orders and viewing an asset, through the web API, with the seeded user's token and the run's data of App_Data.</summary>
     [Collection("Web")]
     public class WorkOrderWebTests
     {
@@ -58,7 +58,7 @@ namespace VelmeVik.Tests
         [InlineData("{'LaborPKs':[-1]}", null, "WO-0001,WO-0003")]
         [InlineData("{'LaborPKs':[-1],'WOStatus':['Completed']}", null, "WO-0003")]
         [InlineData("{'PKs':[1,2,4]}", "Priority eq '3'", "WO-0002,WO-0004")]
-        public void J3_List_NarrowedByBodyAndFilter(string body, string filter, string ids)
+        public void List_NarrowedByBodyAndFilter(string body, string filter, string ids)
         {
             JArray rows = List(body.Replace('\'', '"'), filter);
             Assert.Equal(ids, Ids(rows));
@@ -77,7 +77,7 @@ namespace VelmeVik.Tests
         }
 
         [Fact]
-        public void J4_Open_OrderWithAllChildArrays()
+        public void Open_OrderWithAllChildArrays()
         {
             JObject wo = Get("WorkOrder/api/WorkOrder/1");
             Assert.Equal("WO-0001", (string)wo["id"]);
@@ -88,7 +88,7 @@ namespace VelmeVik.Tests
         }
 
         [Fact]
-        public void J5_Save_CreatesAndChangesOrders()
+        public void Save_CreatesAndChangesOrders()
         {
             string reason = "Noise " + Guid.NewGuid().ToString("N");
             Assert.Empty(Save(@"[{'key':{'key':-1},'isNew':true,
@@ -116,7 +116,7 @@ namespace VelmeVik.Tests
         }
 
         [Fact]
-        public void J5_Save_BadRepairCenterAndPriority_ErrorsAndNothingWritten()
+        public void Save_BadRepairCenterAndPriority_ErrorsAndNothingWritten()
         {
             string reason = "Bad " + Guid.NewGuid().ToString("N");
             JArray errors = Save(@"[{'key':{'key':-1},'isNew':true,
@@ -128,7 +128,7 @@ namespace VelmeVik.Tests
         }
 
         [Fact]
-        public void J6_Asset_WithHistoryAndSpecifications()
+        public void Asset_WithHistoryAndSpecifications()
         {
             JObject asset = Get("WorkOrder/api/WOAsset/1");
             Assert.Equal(new[] { "PUMP-01", "Plant, Building A" }, new[] { (string)asset["id"], (string)asset["location"] });
