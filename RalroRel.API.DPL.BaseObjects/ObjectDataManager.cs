@@ -18,22 +18,22 @@ namespace RalroRel.API.DPL.BaseObjects
                 new Dictionary<Type, Dictionary<string, PropertyAccessor>>();
 
         private readonly Dictionary<string, PropertyAccessor> _properties;
-        private readonly Type T;
+        private readonly Type _type;
 
-        public ObjectDataManager(Type T)
+        public ObjectDataManager(Type type)
         {
             // Two managers built at once for the same type must end up sharing one dictionary, so
             // lookup and insert happen under one lock.
             lock (TypePropertyAccessors)
             {
                 Dictionary<string, PropertyAccessor> props;
-                if (!TypePropertyAccessors.TryGetValue(T, out props))
+                if (!TypePropertyAccessors.TryGetValue(type, out props))
                 {
                     props = new Dictionary<string, PropertyAccessor>();
-                    TypePropertyAccessors[T] = props;
+                    TypePropertyAccessors[type] = props;
                 }
                 _properties = props;
-                this.T = T;
+                this._type = type;
             }
         }
 
@@ -100,7 +100,7 @@ namespace RalroRel.API.DPL.BaseObjects
                         PropertyAccessor accessor;
                         try
                         {
-                            accessor = T.GetAccessorForName(name);
+                            accessor = _type.GetAccessorForName(name);
                         }
                         catch (ArgumentException)
                         {

@@ -160,15 +160,15 @@ namespace RalroRel.API.DPL.Lists.Reader
 
             private static IEnumerable<object> GetStockroomList(MCEntityDbContext<DataAccessAdapter, LinqMetaData> dc, int userPK, int limitTo)
             {
-                var tmplist = new List<StockroomEntity>();
+                var fixedStockrooms = new List<StockroomEntity>();
                 // Negative keys give the two fixed entries identities that sit apart from the
                 // queried rows.
                 var directIssue = new StockroomEntity(-1) { ID = "~~DIRECT ISSUE~~", Name = "(Directly Issued)" };
-                var oop = new StockroomEntity(-2) { ID = "~~OUT OF POCKET~~", Name = "(Out of Pocket)" };
-                tmplist.Add(directIssue);
-                tmplist.Add(oop);
+                var outOfPocket = new StockroomEntity(-2) { ID = "~~OUT OF POCKET~~", Name = "(Out of Pocket)" };
+                fixedStockrooms.Add(directIssue);
+                fixedStockrooms.Add(outOfPocket);
 
-                IEnumerable<StockroomEntity> toReturn = tmplist;
+                IEnumerable<StockroomEntity> toReturn = fixedStockrooms;
 
                 IEnumerable<StockroomEntity> query = (from q in dc.MetaData.Stockroom
                                                       where q.Active && q.Type == "SR"

@@ -104,14 +104,14 @@ namespace RalroRel.API.DPL
 
 				if (parentIdentities != null)
 				{
-					var pI = parentIdColumns.Select(f => dataMapper[f]).ToArray();
+					var parentIdentity = parentIdColumns.Select(f => dataMapper[f]).ToArray();
 					// For child rows the identity becomes parent key, reader type and own key,
 					// replacing the value set above.
-					rowInfo.RowIdentity = new[] { ArrayToString(pI), readerParentType, ArrayToString(currentIdentity) };
+					rowInfo.RowIdentity = new[] { ArrayToString(parentIdentity), readerParentType, ArrayToString(currentIdentity) };
 					// The parent key is the child's parent-reference values joined like the
 					// parent's identity string, e.g. "7, A". A child whose key matches no parent
 					// row makes the dictionary lookup throw KeyNotFoundException.
-					var parentRow = parentIdentities[ArrayToString(pI)];
+					var parentRow = parentIdentities[ArrayToString(parentIdentity)];
 
 					if (parentRow.Children == null)
 						parentRow.Children = new Dictionary<string, List<RowProcessingData>>();
@@ -212,14 +212,13 @@ namespace RalroRel.API.DPL
 			var currentData = incomingData;
 			if (columnSettings.Converters != null)
 			{
-				var column = columnSettings;
 				foreach (IMappingConverter converter in columnSettings.Converters)
 				{
 					try
 					{
 						// The error callback is created lazily once and shared by all converters
 						// of this column.
-						currentData = converter.Convert(currentData, column.FieldName, rowProcessingInfo.RowData, errorMessageCallback ?? (errorMessageCallback = (friendlyText, isWarning) => rowProcessingInfo.Errors.Add(ErrorData.Create(StandardParsingErrors.ConverterErrorMessage, rowProcessingInfo.RowNumber, columnSettings.SourceField, null, friendlyText, isWarning))));
+						currentData = converter.Convert(currentData, columnSettings.FieldName, rowProcessingInfo.RowData, errorMessageCallback ?? (errorMessageCallback = (friendlyText, isWarning) => rowProcessingInfo.Errors.Add(ErrorData.Create(StandardParsingErrors.ConverterErrorMessage, rowProcessingInfo.RowNumber, columnSettings.SourceField, null, friendlyText, isWarning))));
 					}
 					catch (Exception ex)
 					{
@@ -514,9 +513,9 @@ namespace RalroRel.API.DPL
 			{
 				if (rowProcessing.Errors != null)
 				{
-					foreach (var errors in rowProcessing.Errors)
+					foreach (var error in rowProcessing.Errors)
 					{
-						errors.RowIdentity = rowProcessing.RowIdentity;
+						error.RowIdentity = rowProcessing.RowIdentity;
 					}
 
 					errorList.AddRange(rowProcessing.Errors);

@@ -23,13 +23,13 @@ namespace RalroRel.API.DPL
         {
             // A rowNumber of -1 (the default, meaning no row) is stored as 0; a null exception
             // becomes an empty DetailedError.
-            var e = new ErrorData() { ErrorCode = (int)parsingError, DetailedError = (error == null) ? "" : error.ToString(), RowNumber = (rowNumber == -1) ? 0 : rowNumber , FieldName = sourceColumnName, IsWarning = isWarning};
-            var v = parsingError.GetAttributeValue((System.ComponentModel.DescriptionAttribute x) => x.Description);
+            var errorData = new ErrorData() { ErrorCode = (int)parsingError, DetailedError = (error == null) ? "" : error.ToString(), RowNumber = (rowNumber == -1) ? 0 : rowNumber , FieldName = sourceColumnName, IsWarning = isWarning};
+            var messageFormat = parsingError.GetAttributeValue((System.ComponentModel.DescriptionAttribute x) => x.Description);
 
             // The enum member's Description text is used as a format string with text as argument
             // {0}, so a description containing stray braces makes string.Format throw.
-            e.FriendlyErrorMessage = string.Format(v, text);
-            return e;
+            errorData.FriendlyErrorMessage = string.Format(messageFormat, text);
+            return errorData;
         }
     }
 }

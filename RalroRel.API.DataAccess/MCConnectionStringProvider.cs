@@ -153,7 +153,7 @@ namespace RalroRel.API.DataAccess
                 using (var registrationDatabase = new MCRegistrationDbContext<SimpleRegistrationDB.DatabaseSpecific.DataAccessAdapter, LinqMetaData>(RegistrationDatabaseConnection()))
                 {
                     //Search for a matching connection key from the list of container-resource pairs
-                    var iniHashResult = (from c in registrationDatabase.MetaData.ContainerResource
+                    var containerResource = (from c in registrationDatabase.MetaData.ContainerResource
                                          where c.ConnectionKey == connectionKey
                                          select new
                                              {
@@ -166,15 +166,15 @@ namespace RalroRel.API.DataAccess
                                              }).FirstOrDefault();
 
                     //Verify successful result from database query
-                    if (iniHashResult == null)                        
+                    if (containerResource == null)                        
                         throw new ArgumentException("Connection key is not valid or cannot be found.", "connectionKey");
 
                     //Assemble the results of the server information and container type/code for the database name
-                    connectionStringBuilder.DataSource = iniHashResult.DbServerName;
+                    connectionStringBuilder.DataSource = containerResource.DbServerName;
                     // The catalog name is the trimmed container type code followed by the
                     // untrimmed container code, so a type code "WO  " and code "0042" give
                     // "WO0042"; a type code of null would throw here.
-                    connectionStringBuilder.InitialCatalog = iniHashResult.ContainerTypeCode.Trim() + iniHashResult.ContainerCode;
+                    connectionStringBuilder.InitialCatalog = containerResource.ContainerTypeCode.Trim() + containerResource.ContainerCode;
 
                     //If there is a User ID or Password on the registration database
                     if (!string.IsNullOrEmpty(_mcINIFile.RegistrationDatabase.UserID) || !string.IsNullOrEmpty(_mcINIFile.RegistrationDatabase.Password))
@@ -194,7 +194,7 @@ namespace RalroRel.API.DataAccess
                     if (!_mcINIFile.RegistrationDatabase.NamedPipes) connectionStringBuilder.NetworkLibrary = "DBMSSOCN";
                     
                     //If the server information matches and Port is not 1433 on the registration database, they are the same SQL instance, so Use a Port other than Standard
-                    if (_mcINIFile.RegistrationDatabase.SQLServer == iniHashResult.DbServerName && _mcINIFile.RegistrationDatabase.Port != 1433)
+                    if (_mcINIFile.RegistrationDatabase.SQLServer == containerResource.DbServerName && _mcINIFile.RegistrationDatabase.Port != 1433)
                         connectionStringBuilder.DataSource += "," + _mcINIFile.RegistrationDatabase.Port.ToString(CultureInfo.InvariantCulture);
                 }
             }

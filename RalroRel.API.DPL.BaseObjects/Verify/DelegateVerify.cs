@@ -14,7 +14,7 @@ namespace RalroRel.API.DPL.BaseObjects.Verify
         {
             // Adapts the two-argument form by ignoring the error callback, so such delegates
             // cannot report field errors through it.
-            _verifyAction = (objects, data, arg3) => verifyAction(objects, data);
+            _verifyAction = (objects, data, createError) => verifyAction(objects, data);
         }
         public DelegateVerify(Action<object[], TConnectionData, CreateFieldError> verifyAction)
         {

@@ -48,7 +48,7 @@ namespace RalroRel.API.DPL.WO.Reader
             }
         }
 
-        #region structs
+        #region Where Filters
 
         private static Expression<Func<WorkOrderEntity, bool>> CreateWherePredicate(Dictionary<string, object> mappingParameters, IConnectionData connectionData)
         {
@@ -99,9 +99,9 @@ namespace RalroRel.API.DPL.WO.Reader
             var resultPredicate = PredicateBuilder.Null<WorkOrderEntity>();
             // The requested statuses are ORed together, so an order matching any one of them
             // passes.
-            foreach (var wos in workOrderStatus)
+            foreach (var status in workOrderStatus)
             {
-                switch (wos)
+                switch (status)
                 {
                     case (WorkOrderStatus.Requested):
                         resultPredicate = resultPredicate.Or(f => f.Status == "REQUESTED");

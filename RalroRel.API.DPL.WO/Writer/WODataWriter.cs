@@ -214,7 +214,7 @@ namespace RalroRel.API.DPL.WO.Writer
                     if (wopk == null)
                     {
                         createError(
-                            String.Format("Work Order cannot be null if the work order is not new."), null, false);
+                            "Work Order cannot be null if the work order is not new.", null, false);
                         return;
                     }
 
@@ -233,7 +233,7 @@ namespace RalroRel.API.DPL.WO.Writer
         };
         #endregion Private Members
 
-        #region Constructor
+        #region Connection Data
         /// <summary>
         /// Lookup caches and the acting employee are loaded only for imports. ProcessRow depends on
         /// them and would hit null fields without this.
@@ -247,7 +247,7 @@ namespace RalroRel.API.DPL.WO.Writer
 
             return connectionData;
         }
-        #endregion Constructor
+        #endregion Connection Data
 
         #region Init Data Private Method
 
@@ -442,7 +442,7 @@ namespace RalroRel.API.DPL.WO.Writer
                         }
 
                         // Status is non-null inside this branch, so the Requested fallback never
-                        // applies here; the same holds for the checks at 417 and 429. Each later
+                        // applies here; the same holds for the Completed and Finalized checks below. Each later
                         // stage gets a timestamp only when this import sets one or the stored
                         // value is empty, so an existing date is kept. Example: Responded gets
                         // DateTime.Now and Completed/Finalized are cleared, because Responded is
@@ -593,7 +593,7 @@ namespace RalroRel.API.DPL.WO.Writer
             {
                 // IsNew has to be captured before Save, because after a successful save the entity
                 // is no longer new and the WOPK copy below would be skipped.
-                bool isNew = (bool) workOrder.IsNew;
+                bool isNew = workOrder.IsNew;
 
                 // Row-version fields are stamped only when something changed, so an import row
                 // that changes nothing writes nothing.
@@ -619,7 +619,7 @@ namespace RalroRel.API.DPL.WO.Writer
         {
             // Tasks are completed after the order is saved, so an order created in this row
             // already has its PK. Header rows and tasks that are already complete are skipped.
-            if ((bool) (dataItem.Change.SetAllTasksToComplete ?? false))
+            if (dataItem.Change.SetAllTasksToComplete ?? false)
             {
                 int? woPK = dataItem.Key.WOPK;
 

@@ -74,12 +74,12 @@ namespace RalroRel.API.DPL.WO.Writer
                     // Record type 1 marks an estimate line; a key pointing at any other record
                     // type yields no hours.
                     var estimate = from c in connectionData.Context.MetaData.WorkOrderLabor
-                                where ((int)c.RecordType) == 1 && c.PK == estimatePK
+                                where ((int)c.RecordType) == (int)CostRecordTypeEnum.Estimate && c.PK == estimatePK
                                        select c.EstimatedHours;
                     
-                    var epqr = estimate.FirstOrDefault();
+                    var estimatedHours = estimate.FirstOrDefault();
                     
-                    return new object[] { epqr };
+                    return new object[] { estimatedHours };
                 }
             )
         };
@@ -123,8 +123,8 @@ namespace RalroRel.API.DPL.WO.Writer
                 entity.LaborName = rowObject.Change.LaborName;
                 // Relies on the labor mutator having put an EmployeeEntity in Change.Labor
                 // whenever LaborPK is set.
-                entity.LaborType = ((EmployeeEntity)rowObject.Change.Labor).Type;
-                entity.LaborTypeDesc = ((EmployeeEntity) rowObject.Change.Labor).LaborTypeDesc;
+                entity.LaborType = rowObject.Change.Labor.Type;
+                entity.LaborTypeDesc = rowObject.Change.Labor.LaborTypeDesc;
             }
             if (columnsWithData.IsSet(r => r.Change.WorkDate)) entity.WorkDate = rowObject.Change.WorkDate;
             if (columnsWithData.IsSet(r => r.Change.RegularHours)) entity.RegularHours = rowObject.Change.RegularHours ?? 0;

@@ -48,7 +48,7 @@ namespace RalroRel.API.DPL.WO.Writer
             // The mutator reads the first source column (EstimatePK) and fills both destination
             // columns, so one estimate reference sets both the estimated cost and the estimated
             // quantity.
-            var setting = new DataMutatorSettings<WOOtherCostItem>
+            EstimateMutator = new DataMutatorSettings<WOOtherCostItem>
             {
                 SourceColumns = new Expression<Func<WOOtherCostItem, object>>[]
                 { 
@@ -59,9 +59,8 @@ namespace RalroRel.API.DPL.WO.Writer
                     f => f.Change.EstimatedCost,
                     f => f.Change.EstimatedQuantity
                 },
-                Mutator = new DelegateMutator<ConnectionData>(EstimatePKToNames)
+                Mutator = new DelegateMutator<ConnectionData>(EstimatePKToEstimatedCostAndQuantity)
             };
-            EstimateMutator = setting;
         }
         
         /// <summary>
@@ -75,7 +74,7 @@ namespace RalroRel.API.DPL.WO.Writer
         /// <param name="srcValues"></param>
         /// <param name="connectionData"></param>
         /// <returns></returns>
-        private static object[] EstimatePKToNames(object[] srcValues, ConnectionData connectionData)
+        private static object[] EstimatePKToEstimatedCostAndQuantity(object[] srcValues, ConnectionData connectionData)
         {
             // A null estimate reference produces no mutation, so EstimatedCost and
             // EstimatedQuantity keep whatever the row already supplied.
@@ -85,7 +84,7 @@ namespace RalroRel.API.DPL.WO.Writer
             // Only records with RecordType 1 are looked up as estimates; if the PK is missing or
             // points at another record type, null is returned and the estimate columns are left as
             // they are.
-            var estimate = (from c in connectionData.Context.MetaData.WorkOrderOtherCost where c.RecordType == 1 && c.PK == estimatePK select new {c.EstimatedCost, c.QuantityEstimated}).FirstOrDefault();
+            var estimate = (from c in connectionData.Context.MetaData.WorkOrderOtherCost where c.RecordType == (int)CostRecordTypeEnum.Estimate && c.PK == estimatePK select new {c.EstimatedCost, c.QuantityEstimated}).FirstOrDefault();
             if (estimate == null)
                 return null;
             // The order of these values must match DestinationColumns: cost first, then quantity.

@@ -172,7 +172,7 @@ namespace RalroRel.API.DPL.WO.Writer
 				// Record type 1 restricts the source to estimate rows, so only an estimate's
 				// quantity is copied.
 				var query = connectionData.Context.MetaData.WorkOrderPart
-					.Where(c => c.RecordType == 1 && c.PK == estimatePK);
+					.Where(c => c.RecordType == (int)CostRecordTypeEnum.Estimate && c.PK == estimatePK);
 
 				var entity = query
 					.Select(c => new

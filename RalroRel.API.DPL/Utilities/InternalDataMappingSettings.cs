@@ -6,7 +6,7 @@ using RalroRel.API.DPL.Contract;
 namespace RalroRel.API.DPL.Utilities
 {
     /// <summary>
-    /// Internal class to wrap an IDataMapperSettings!
+    /// Internal class to wrap an IDataMappingSettings!
     /// </summary> 
     internal class InternalDataMappingSettings : IDataMappingSettings
     {
@@ -37,7 +37,7 @@ namespace RalroRel.API.DPL.Utilities
 
         #endregion
 
-        #region IDataMapper Interface
+        #region IDataMappingSettings Interface
 
         public IDataMappingReaderProvider DataReader
         {

@@ -44,19 +44,19 @@ namespace RalroRel.API.DPL.Utilities
         {
             get
             {
-                var foo = new List<IDataMutatorSettings>();
+                var mutatorSettings = new List<IDataMutatorSettings>();
                 for (int i = 0; i < _wrappedWriters.Count; i++)
                 {
                     var settings = _wrappedWriters[i].Mutators;
                     if (settings != null)
-                        foo.AddRange(settings.Select(mutator => new MutatorSettings
+                        mutatorSettings.AddRange(settings.Select(mutator => new MutatorSettings
                             {
                                 SourceColumns = mutator.SourceColumns, 
                                 DestinationColumns = mutator.DestinationColumns, 
                                 Mutator = new DataMutatorWrapper(mutator.Mutator, i)
-                            }).Cast<IDataMutatorSettings>());
+                            }));
                 }
-                return foo;
+                return mutatorSettings;
             }
         }
 
@@ -68,19 +68,19 @@ namespace RalroRel.API.DPL.Utilities
         {
             get
             {
-                var foo = new List<IDataVerifySettings>();
+                var verifierSettings = new List<IDataVerifySettings>();
 
                 for (int i = 0; i < _wrappedWriters.Count; i++)
                 {
                     var verify = _wrappedWriters[i].Verifiers;
                     if (verify != null)
-                        foo.AddRange(verify.Select(v => new VerifySettings()
+                        verifierSettings.AddRange(verify.Select(v => new VerifySettings()
                             {
                                 SourceColumns = v.SourceColumns, 
                                 Verify = new DataVerifyWrapper(v.Verify, i)
-                            }).Cast<IDataVerifySettings>());
+                            }));
                 }
-                return foo;
+                return verifierSettings;
             }
         }
 
@@ -176,7 +176,7 @@ namespace RalroRel.API.DPL.Utilities
             // Must run first, because it fills _mapperWrapper, which the mutation calls below pass
             // on. Each writer completes its pre-save mutators, its own ProcessRow and its
             // post-save mutators before the next writer starts.
-            var mapper = GetDataMapper();
+            GetDataMapper();
             for (var i = 0; i < _wrappedWriters.Count; i++)
             {
                 var writer = _wrappedWriters[i];
@@ -185,13 +185,13 @@ namespace RalroRel.API.DPL.Utilities
                 var connData = ((ConnectionDataWrapper)connectionData).WrappedConnectionData[i];
                 var rowData = ((object[])rowObject)[i];
 
-                var processingError = new RowProcessingData() {RowData = rowData};
+                var preSaveRowData = new RowProcessingData() {RowData = rowData};
                 var mutators = writer.PreSaveMutators;
                 if (mutators != null)
                 {
                     // The combined wrapper is passed, so name lookups can reach every writer's
                     // mapper, not only writer i's.
-                    DataEngine.PerformDataMutation(_mapperWrapper, mutators, processingError,
+                    DataEngine.PerformDataMutation(_mapperWrapper, mutators, preSaveRowData,
                             connData, new List<IConnectionData>());
                 }
 
