@@ -7,6 +7,7 @@ using VelmeVik.Areas.WorkOrder.Models;
 using VelmeVik.Areas.WorkOrder.Models.DetailModels;
 using RalroRel.API.DataAccess.EntityDB;
 using VelmeVik.Controllers.api;
+using RalroRel.API.DPL.WO.Data;
 
 namespace VelmeVik
 {
@@ -208,7 +209,7 @@ namespace VelmeVik
             {
                 // A RecordType of 1 marks an estimate; every other value, including 0, is treated
                 // as an actual.
-                return source.RecordType == 1;
+                return source.RecordType == (short)CostRecordTypeEnum.Estimate;
             }
         }
 
@@ -220,7 +221,7 @@ namespace VelmeVik
             public bool Resolve(WorkOrderPartEntity source, object destination, bool destMember, ResolutionContext context)
             {
                 // Same rule as labor: only RecordType 1 is an estimate.
-                return source.RecordType == 1;
+                return source.RecordType == (short)CostRecordTypeEnum.Estimate;
             }
         }
 
@@ -232,7 +233,7 @@ namespace VelmeVik
             public bool Resolve(WorkOrderOtherCostEntity source, object destination, bool destMember, ResolutionContext context)
             {
                 // Same rule as labor: only RecordType 1 is an estimate.
-                return source.RecordType == 1;
+                return source.RecordType == (short)CostRecordTypeEnum.Estimate;
             }
         }
     }

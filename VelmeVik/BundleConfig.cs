@@ -10,18 +10,18 @@ namespace VelmeVik
         // For more information on Bundling, visit http://go.microsoft.com/fwlink/?LinkId=254725
         public static void RegisterBundles(BundleCollection bundles)
         {
-            bundles.Add(new StyleBundle("~/Content/mobilecss").Include2(
+            bundles.Add(new StyleBundle("~/Content/mobilecss").IncludeExpandingBundles(
                 "~/Content/jquery.mobile.structure-{version}.css",
                 "~/Content/jquery.mobile.mc-everywhere.css",
                 "~/Content/mobiscroll/mobiscroll.core.css",
                 "~/Content/mobiscroll/mobiscroll.jqm.mce.css",
                 "~/Content/jquery.signaturepad.css"));
 
-            bundles.Add(new StyleBundle("~/Content/css").Include2(
+            bundles.Add(new StyleBundle("~/Content/css").IncludeExpandingBundles(
                 "~/Content/site.css"
             ));
 
-            bundles.Add(new StyleBundle("~/Content/jquerymobile-apsWidgets-css").Include2(
+            bundles.Add(new StyleBundle("~/Content/jquerymobile-apsWidgets-css").IncludeExpandingBundles(
                 "~/Content/apsMultiview.css"
             ));
 
@@ -30,26 +30,26 @@ namespace VelmeVik
 
 
 
-            // "~/Content/mobilecss" is a bundle path, not a file. Include2 replaces it with that
+            // "~/Content/mobilecss" is a bundle path, not a file. IncludeExpandingBundles replaces it with that
             // bundle's files, so the mobilecss bundle must be added above this one.
             bundles.Add(new StyleBundle("~/Content/login")
-                .Include2(
+                .IncludeExpandingBundles(
                     "~/Content/mobilecss",
                     "~/Content/site.login.css")
                 );
 
             bundles.Add(new ScriptBundle("~/js/login")
-                .Include2(
+                .IncludeExpandingBundles(
                     "~/Scripts/login.js"
                     ));
 
             // An empty include list still registers the bundle path, so references to it resolve.
             bundles.Add(new StyleBundle("~/Content/app")
-                .Include2(   
+                .IncludeExpandingBundles(   
                 ));
 
             bundles.Add(new ScriptBundle("~/js/app")
-                .Include2(
+                .IncludeExpandingBundles(
                     "~/Scripts/app.js"
                     ));
 
@@ -61,22 +61,22 @@ namespace VelmeVik
 
         /// <summary>
         /// Records each bundle's include list under its path, then expands any include that names
-        /// an earlier Include2 bundle into that bundle's files. This only works when the referenced
+        /// an earlier IncludeExpandingBundles bundle into that bundle's files. This only works when the referenced
         /// bundle was registered before, so registration order matters.
         /// </summary>
-        public static Bundle Include2(this Bundle bundle, params string[] virtualPaths)
+        public static Bundle IncludeExpandingBundles(this Bundle bundle, params string[] virtualPaths)
         {
-            List<string> incList;
-            // Path keys are compared case-insensitively. A bundle built by several Include2 calls
+            List<string> includeList;
+            // Path keys are compared case-insensitively. A bundle built by several IncludeExpandingBundles calls
             // keeps adding to the same list.
-            if (!BundleFiles.TryGetValue(bundle.Path, out incList))
+            if (!BundleFiles.TryGetValue(bundle.Path, out includeList))
             {
-                incList = new List<string>();
-                BundleFiles.Add(bundle.Path, incList);
+                includeList = new List<string>();
+                BundleFiles.Add(bundle.Path, includeList);
             }
             // The unexpanded paths are stored, so a later reference pulls in these names and
             // expands them again there.
-            incList.AddRange(virtualPaths);
+            includeList.AddRange(virtualPaths);
 
             var virtualPathList = new List<string>(virtualPaths);
             for (int i = 0; i < virtualPathList.Count; i++)

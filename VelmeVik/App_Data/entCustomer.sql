@@ -1,5 +1,5 @@
 -- Seed of the entity database entCustomer (run once when entCustomer.sqlite is created).
--- Blocks: "-- account" (the seeded user's member/employee row), then the blocks other parts append.
+-- Blocks: "-- account" (the seeded user's member/employee row), then the work order blocks.
 
 -- account
 -- The seeded user demo (Users.UserGuid f88a58b1-0da8-434e-aeb3-f8ce24ad7e07, see MCRegistrationSA.sql)
@@ -10,7 +10,7 @@ VALUES (1, 'DEMO', 'Demo User', 'EMP', 'Employee', 1, 0, 1, 0, 0, '2000-01-01 00
         'f88a58b1-0da8-434e-aeb3-f8ce24ad7e07', 'demo', 'DU', 'demo@example.com', 0, 0, 0, 0, 0);
 
 -- work orders
--- Data of the work order jobs (list, open, save, asset, lists). The demo user (labor PK 1) gets a repair center
+-- Data for the work orders (list, open, save, asset, lists). The demo user (labor PK 1) gets a repair center
 -- and an access group here, which the lists and a new work order without a repair center use.
 UPDATE Labor SET RepairCenterPK = 1, RepairCenterID = 'MAIN', RepairCenterName = 'Main Repair Center',
                  AccessGroupPK = 1, AccessGroupID = 'TECH', AccessGroupName = 'Technicians', PhoneWork = '555-0100'

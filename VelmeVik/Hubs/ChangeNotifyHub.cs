@@ -40,10 +40,10 @@ namespace VelmeVik.Hubs
                 (s, current) => new List<InterestedInfo>(current) { interestedInfo });
         }
 
-        public static void NotifyOfChanges(InterestedInfo itemToChange)
+        public static void NotifyOfChanges(InterestedInfo changedItem)
         {
-            changeNotify_individualItem(itemToChange);
-            changeNotify_table(itemToChange);
+            changeNotify_individualItem(changedItem);
+            changeNotify_table(changedItem);
         }
 
         private static void changeNotify_individualItem(InterestedInfo changedItem)

@@ -9,9 +9,9 @@ namespace VelmeVik.Areas.Config
         /// Takes the area context so the API route goes into the shared route table under a
         /// "Config/api" prefix.
         /// </summary>
-        public static void Register(AreaRegistrationContext config)
+        public static void Register(AreaRegistrationContext context)
         {
-            config.Routes.MapHttpRoute(
+            context.Routes.MapHttpRoute(
                 name: "Config_DefaultApi",
                 routeTemplate: "Config/api/{controller}/{id}",
                 defaults: new { id = RouteParameter.Optional }

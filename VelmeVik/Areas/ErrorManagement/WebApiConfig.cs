@@ -9,9 +9,9 @@ namespace VelmeVik.Areas.ErrorManagement
         /// Prefixes API routes with "ErrorManagement/api" so they sit apart from the root "api"
         /// route.
         /// </summary>
-        public static void Register(AreaRegistrationContext config)
+        public static void Register(AreaRegistrationContext context)
         {
-            config.Routes.MapHttpRoute(
+            context.Routes.MapHttpRoute(
                 name: "ErrorManagement_DefaultApi",
                 routeTemplate: "ErrorManagement/api/{controller}/{id}",
                 defaults: new { id = RouteParameter.Optional }

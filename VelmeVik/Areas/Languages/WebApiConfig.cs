@@ -8,10 +8,10 @@ namespace VelmeVik.Areas.Languages
         /// <summary>
         /// Adds a "Languages/api" route. This only takes effect if the area registration calls it.
         /// </summary>
-        public static void Register(AreaRegistrationContext config)
+        public static void Register(AreaRegistrationContext context)
         {
 
-            config.Routes.MapHttpRoute(
+            context.Routes.MapHttpRoute(
                 name: "Languages_DefaultApi",
                 routeTemplate: "Languages/api/{controller}/{id}",
                 defaults: new { id = RouteParameter.Optional }

@@ -9,9 +9,9 @@ namespace VelmeVik.Areas.Login
 {
   public static class WebApiConfig
   {
-    public static void Register(AreaRegistrationContext config)
+    public static void Register(AreaRegistrationContext context)
     {
-      config.Routes.MapHttpRoute(
+      context.Routes.MapHttpRoute(
           name: "Login_DefaultApi",
           routeTemplate: "Login/api/{controller}/{id}",
           defaults: new { id = RouteParameter.Optional }

@@ -8,9 +8,9 @@ namespace VelmeVik.Areas.ServiceRequester
 {
   public static class WebApiConfig
   {
-    public static void Register(AreaRegistrationContext config)
+    public static void Register(AreaRegistrationContext context)
     {
-      config.Routes.MapHttpRoute(
+      context.Routes.MapHttpRoute(
           name: "ServiceRequester_DefaultApi",
           routeTemplate: "ServiceRequester/api/{controller}/{id}",
           defaults: new { id = RouteParameter.Optional }

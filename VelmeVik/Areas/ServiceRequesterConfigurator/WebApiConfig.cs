@@ -8,9 +8,9 @@ namespace VelmeVik.Areas.ServiceRequesterConfigurator
 {
   public static class WebApiConfig
   {
-    public static void Register(AreaRegistrationContext config)
+    public static void Register(AreaRegistrationContext context)
     {
-      config.Routes.MapHttpRoute(
+      context.Routes.MapHttpRoute(
           name: "ServiceRequesterConfigurator_DefaultApi",
           routeTemplate: "ServiceRequesterConfigurator/api/{controller}/{id}",
           defaults: new { id = RouteParameter.Optional }

@@ -9,9 +9,9 @@ namespace VelmeVik.Areas.WorkOrder
 {
   public static class WebApiConfig
   {
-    public static void Register(AreaRegistrationContext config)
+    public static void Register(AreaRegistrationContext context)
     {
-      config.Routes.MapHttpRoute(
+      context.Routes.MapHttpRoute(
           name: "WorkOrder_DefaultApi",
           routeTemplate: "WorkOrder/api/{controller}/{id}",
           defaults: new { id = RouteParameter.Optional }

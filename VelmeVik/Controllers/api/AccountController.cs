@@ -60,9 +60,9 @@ namespace VelmeVik.Controllers.api
 			}
 			using (var eDB = new MCEntityDbContext<EntityAdapter, EntityMetaData>(accountData.Container))
 			{
-				var sdf = eDB.MetaData.Member.Where(c => c.UserGuid == accountData.UserGuid).Select(c => new { c.PK, c.ID }).First();
-				accountData.LaborID = sdf.ID;
-				accountData.LaborPK = sdf.PK;
+				var member = eDB.MetaData.Member.Where(c => c.UserGuid == accountData.UserGuid).Select(c => new { c.PK, c.ID }).First();
+				accountData.LaborID = member.ID;
+				accountData.LaborPK = member.PK;
 			}
 			return accountData;
 		}
@@ -88,14 +88,14 @@ namespace VelmeVik.Controllers.api
 
 			Guid? availableLicense = GetAvailableLicense(loginData.User, loginData.Container);
 
-			RalroRel.API.Membership.McMembershipProvider mmp = new McMembershipProvider(null);
-			if (mmp.ValidateUser(loginData.User, loginData.Hash) == false)
+			RalroRel.API.Membership.McMembershipProvider membershipProvider = new McMembershipProvider(null);
+			if (membershipProvider.ValidateUser(loginData.User, loginData.Hash) == false)
 			{
 				returnValue.Status = LoginResponeStatus.Invalid;
 				return returnValue;
 			}
 
-			Guid sessionToken = mmp.GetUserGuid(loginData.User);
+			Guid sessionToken = membershipProvider.GetUserGuid(loginData.User);
 
 			returnValue.Status = LoginResponeStatus.Success;
 			returnValue.SessionToken = sessionToken;

@@ -54,15 +54,13 @@ namespace VelmeVik.Controllers.api
 
         public void Put(LogSeverity severity, string application, string category, string message, DateTime date)
         {
-            InternalLogEntry entry = new InternalLogEntry(
+            _internalLogger.LogIt(new InternalLogEntry(
                 severity,
                 application,
                 category,
                 message,
                 date
-                );
-
-            _internalLogger.LogIt(entry);
+                ));
         }
 
         public class PostLogEntry
@@ -79,14 +77,12 @@ namespace VelmeVik.Controllers.api
             if (logData == null)
                 return;
 
-            InternalLogEntry entry = new InternalLogEntry(
+            _internalLogger.LogIt(new InternalLogEntry(
                 logData.Severity,
                 logData.Application,
                 logData.Category,
                 logData.Message,
-                logData.Date);
-
-            _internalLogger.LogIt(entry);
+                logData.Date));
         }
     }
 }

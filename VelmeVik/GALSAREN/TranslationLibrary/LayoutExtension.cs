@@ -13,9 +13,7 @@ namespace GALSAREN.TranslationLibrary
         public static bool IsFieldVisibile(this HtmlHelper htmlHelper, Guid fieldID)
         {
             var system = htmlHelper.GetTranslationSystem();
-            var fieldVisibility =  LayoutApiController.GetFieldVisible(system, fieldID);
-
-            return fieldVisibility;
+            return LayoutApiController.GetFieldVisible(system, fieldID);
         }
     }
 }

@@ -58,13 +58,13 @@ namespace VelmeVik.Areas.Config.Controllers.api
             var currentLayout = _layouts.First(f => f.ID == id);
 
             // first store any hidden fields
-            var hiddenFields = currentLayout.LayoutForColumns.First().HiddenFields.ToArray().ToList();
+            var fieldPool = currentLayout.LayoutForColumns.First().HiddenFields.ToArray().ToList();
 
             // Pools every field, hidden and visible, so the request can place each field again in
             // any column.
             foreach (var columnSet in currentLayout.LayoutForColumns.First().FieldsForColumnOrder)
             {
-                hiddenFields.AddRange(columnSet.ToArray());
+                fieldPool.AddRange(columnSet.ToArray());
             }
 
             foreach (var layout in layouts)
@@ -73,7 +73,7 @@ namespace VelmeVik.Areas.Config.Controllers.api
                 var currLayoutForColumn = currentLayout.LayoutForColumns.First(f => f.NumberOfColumns == layout.NumberOfColumns);
 
                 // Each column set starts from a fresh copy of the full pool.
-                var allFields = hiddenFields.ToArray().ToList();
+                var allFields = fieldPool.ToArray().ToList();
 
                 var newColumns = new List<List<UILayoutFieldModel>>();
 
@@ -114,9 +114,9 @@ namespace VelmeVik.Areas.Config.Controllers.api
         /// True only if the field is in a visible column of the first column set. Hidden or unknown
         /// fields give false.
         /// </summary>
-        public static bool GetFieldVisible(Guid layout, Guid fieldID)
+        public static bool GetFieldVisible(Guid layoutID, Guid fieldID)
         {
-            var currentLayout = _layouts.First(f => f.ID == layout);
+            var currentLayout = _layouts.First(f => f.ID == layoutID);
 
             return currentLayout.LayoutForColumns.First().FieldsForColumnOrder.Any(columnSet => columnSet.Any(f => f.ID == fieldID));
         }

@@ -50,19 +50,19 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
             // The session is verified before any query is built. Its container selects the
             // database connection, and its LaborPK becomes the UserPK passed down to the data
             // engine.
-            AccountDataObject dataAccess = AccountController.VerifySession(sessionToken);
+            AccountDataObject account = AccountController.VerifySession(sessionToken);
             Dictionary<string, object> queryParameters = CreateQueryParameters(id);
 
             // The JSON writer fills this stream during WriteData. The stream is handed to the
             // response unread and undisposed, so it must stay open after this method returns.
-            MemoryStream outputImportDataStream = new MemoryStream();
+            MemoryStream outputStream = new MemoryStream();
             // The mapping settings are built fresh for every request because they hold this
             // request's output stream.
-            IDataMappingSettings mappingSettings = mappingSettings_GetAsset(outputImportDataStream);
+            IDataMappingSettings mappingSettings = mappingSettings_GetAsset(outputStream);
             // The client IP is taken from the current HTTP request. This requires
             // HttpContext.Current to be available on the calling thread.
             IConnectionData connectionData = GetConnectionData(new HttpRequestWrapper(HttpContext.Current.Request),
-                                                               dataAccess.Container, dataAccess.LaborPK);
+                                                               account.Container, account.LaborPK);
 
             // Process some data.
             List<RowProcessingData> processedData = DataEngine.ReadData(mappingSettings, queryParameters, connectionData);
@@ -72,7 +72,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
 
             // The stream is returned in the form produced by WriteData, with no explicit rewind
             // here.
-            return new JSONStream{ Stream = outputImportDataStream };
+            return new JSONStream{ Stream = outputStream };
         }
 
         /// <summary>
@@ -105,14 +105,12 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
         {
             MCConnectionStringProvider conProvider = new MCConnectionStringProvider();
 
-            ConnectionData connectionData = new ConnectionData
+            return new ConnectionData
                 {
                     ConnectionString = conProvider.EntityDatabaseConnection(container),
                     IPAddress = RequestHelpers.GetClientIpAddress(request),
                     UserPK = laborPK
                 };
-
-            return connectionData;
         }
 
         /// <summary>
@@ -123,7 +121,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
         {
             // Create the data mapping settings.
             // They contain the settings on how to read data from the source and write to the destination (and conversion settings)
-            var dataMappingSettings = new DataMappingSettings
+            return new DataMappingSettings
             {
                 DataReader = new AssetDataReaderProvider(),
                 ExtendedReaders = new List<IDataMappingReaderProviderExtended>
@@ -289,8 +287,6 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
                         }
                 }
             };
-
-            return dataMappingSettings;
         }
 
         private static Dictionary<string, object> CreateQueryParameters(int assetPK)
@@ -321,7 +317,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
         /// </summary>
         class AssetLocationProjectionReader : DataMappingExtendedReaderBase
         {
-            private AssetHierarchyEntity _currentElement;
+            private AssetHierarchyEntity _currentHierarchyRow;
             private readonly MCEntityDbContext<DataAccessAdapter, LinqMetaData> _context;
             private readonly ObjectDataManager _dataManager;
 
@@ -349,18 +345,18 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
                 // query.
                 int assetPK = Convert.ToInt32(ParentReader["PK"]);
 
-                // FirstOrDefault leaves _currentElement null when no hierarchy row exists for the
+                // FirstOrDefault leaves _currentHierarchyRow null when no hierarchy row exists for the
                 // asset. IsColumnExists then reports the location column as missing instead of the
                 // reader failing.
-                _currentElement = _context.MetaData.AssetHierarchy
+                _currentHierarchyRow = _context.MetaData.AssetHierarchy
                                         .Where(c => c.AssetPK == assetPK)
                                         .IncludeFields(f => f.ParentLocationAll)
                                         .FirstOrDefault();
 
                 // The data manager is re-pointed at the current hierarchy row so that the indexer
                 // reads fields from the row matching the parent reader's position. This must run
-                // after _currentElement is assigned.
-                _dataManager.DataItem = _currentElement;
+                // after _currentHierarchyRow is assigned.
+                _dataManager.DataItem = _currentHierarchyRow;
             }
 
             public override bool IsColumnExists(string name)
@@ -370,7 +366,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
                 switch(name)
                 {
                     case "ParentLocationAll":
-                        return _currentElement != null;
+                        return _currentHierarchyRow != null;
                     default:
                         return false;
                 }

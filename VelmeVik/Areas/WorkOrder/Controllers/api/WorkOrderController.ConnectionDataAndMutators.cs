@@ -85,16 +85,16 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
 
         private static object[] onSupervisorLoad(object[] sourceData)
         {
-            int? empPK = null;
+            int? supervisorPK = null;
             // A missing employee key stays null instead of becoming 0.
             if (sourceData[0] != null)
-                empPK = Convert.ToInt32(sourceData[0]);
+                supervisorPK = Convert.ToInt32(sourceData[0]);
 
 
-            var empName = sourceData[1] as string;
-            var lex3 = sourceData[2] as string;
+            var supervisorID = sourceData[1] as string;
+            var supervisorName = sourceData[2] as string;
 
-            var isOOP = sourceData[3] as bool?;
+            var isOutOfPocket = sourceData[3] as bool?;
             var isDirect = sourceData[4] as bool?;
 
 
@@ -103,10 +103,10 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
             if (isDirect ?? false)
                 return new object[] { -1, "~~DIRECT ISSUE~~", ("(Directly Issued)") };
 
-            if (isOOP ?? false)
+            if (isOutOfPocket ?? false)
                 return new object[] { -2, "~~OUT OF POCKET~~", "(Out of Pocket)" };
 
-            return new object[] { empPK, empName, lex3 };
+            return new object[] { supervisorPK, supervisorID, supervisorName };
         }
 
         private static object[] onDirectIssueChange(object[] sourceData)

@@ -22,11 +22,11 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
 		{
 			// One converter instance is shared by every date column that lists it, so it must not
 			// keep per-value state.
-			var dateProcessor = new RalroRel.API.DPL.BaseObjects.Converters.DateToUTCConverter();
+			var dateToUtcConverter = new RalroRel.API.DPL.BaseObjects.Converters.DateToUTCConverter();
 
 			// Column order matters. The mutators refer to columns by FieldName, and the child rows
 			// link back through the "key" field.
-			var dms = new RalroRel.API.DPL.BaseObjects.Configuration.DataMappingSettings()
+			var settings = new RalroRel.API.DPL.BaseObjects.Configuration.DataMappingSettings()
 			{
 				DataReader = new RalroRel.API.DPL.WO.Reader.WODataReaderProvider(),
 				DataWriter = new RalroRel.API.DPL.JSON.Writer.JSONWriterProvider(),
@@ -126,10 +126,10 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
 					    IsWriterIgnored = true
 					},
 					new DataColumnSettings {
-					    SourceField="Complete", FieldName="completed", ColumnType=ColumnType.Date, Converters = new List<IMappingConverter>() { dateProcessor }
+					    SourceField="Complete", FieldName="completed", ColumnType=ColumnType.Date, Converters = new List<IMappingConverter>() { dateToUtcConverter }
 					},
 					new DataColumnSettings {
-					    SourceField="Responded", FieldName="responded", ColumnType=ColumnType.Date, Converters = new List<IMappingConverter>() { dateProcessor }
+					    SourceField="Responded", FieldName="responded", ColumnType=ColumnType.Date, Converters = new List<IMappingConverter>() { dateToUtcConverter }
 					},
 					new DataColumnSettings {
 					    FieldName="status", ColumnType=ColumnType.String
@@ -419,11 +419,11 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
 						    new RalroRel.API.DPL.BaseObjects.Converters.FalseToNullConverter()
 						}
 					},
-					new DataColumnSettings { SourceField="UDFDate1", FieldName="udfDate1", ColumnType=ColumnType.Date, Converters = new List<IMappingConverter>() { dateProcessor } },
-					new DataColumnSettings { SourceField="UDFDate2", FieldName="udfDate2", ColumnType=ColumnType.Date, Converters = new List<IMappingConverter>() { dateProcessor } },
-					new DataColumnSettings { SourceField="UDFDate3", FieldName="udfDate3", ColumnType=ColumnType.Date, Converters = new List<IMappingConverter>() { dateProcessor } },
-					new DataColumnSettings { SourceField="UDFDate4", FieldName="udfDate4", ColumnType=ColumnType.Date, Converters = new List<IMappingConverter>() { dateProcessor } },
-					new DataColumnSettings { SourceField="UDFDate5", FieldName="udfDate5", ColumnType=ColumnType.Date, Converters = new List<IMappingConverter>() { dateProcessor } }
+					new DataColumnSettings { SourceField="UDFDate1", FieldName="udfDate1", ColumnType=ColumnType.Date, Converters = new List<IMappingConverter>() { dateToUtcConverter } },
+					new DataColumnSettings { SourceField="UDFDate2", FieldName="udfDate2", ColumnType=ColumnType.Date, Converters = new List<IMappingConverter>() { dateToUtcConverter } },
+					new DataColumnSettings { SourceField="UDFDate3", FieldName="udfDate3", ColumnType=ColumnType.Date, Converters = new List<IMappingConverter>() { dateToUtcConverter } },
+					new DataColumnSettings { SourceField="UDFDate4", FieldName="udfDate4", ColumnType=ColumnType.Date, Converters = new List<IMappingConverter>() { dateToUtcConverter } },
+					new DataColumnSettings { SourceField="UDFDate5", FieldName="udfDate5", ColumnType=ColumnType.Date, Converters = new List<IMappingConverter>() { dateToUtcConverter } }
 				},
 				Mutators = new List<DataMutatorSettings>() {
 					new DataMutatorSettings()
@@ -823,7 +823,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
 			};
 			// Each call creates a new settings object and new converter instances, so no mapping
 			// state is shared between requests.
-			return dms;
+			return settings;
 		}
 	}
 }

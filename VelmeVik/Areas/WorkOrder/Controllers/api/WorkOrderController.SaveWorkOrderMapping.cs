@@ -439,7 +439,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
                                     SourceField="new.recordType", 
                                     FieldName= f=> f.Change.RecordType, 
                                     ColumnType = ColumnType.Key,
-                                    DefaultValue = 2,
+                                    DefaultValue = (int)CostRecordTypeEnum.Actual,
                                     Converters = new List<IMappingConverter>()
                                     {
                                         new CostRecordTypeConverter()
@@ -518,7 +518,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
                                     SourceField="new.recordType", 
                                     FieldName= f=> f.Change.RecordType, 
                                     ColumnType = ColumnType.Key,
-                                    DefaultValue = 2,
+                                    DefaultValue = (int)CostRecordTypeEnum.Actual,
                                     Converters = new List<IMappingConverter>()
                                     {
                                         new CostRecordTypeConverter()
@@ -603,7 +603,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
                                     SourceField="new.recordType", 
                                     FieldName= f=> f.Change.RecordType, 
                                     ColumnType = ColumnType.Key,
-                                    DefaultValue = 2,
+                                    DefaultValue = (int)CostRecordTypeEnum.Actual,
                                     Converters = new List<IMappingConverter>()
                                     {
                                         new CostRecordTypeConverter()

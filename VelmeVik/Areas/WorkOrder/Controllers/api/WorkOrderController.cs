@@ -48,19 +48,19 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
             var account = AccountController.VerifySession(sessionToken);
 
             var queryValues = CreateQueryParameters(id);
-            var inStream = new MemoryStream();
+            var outputStream = new MemoryStream();
 
-            var mappingSettings = mappingSettings_GetWorkOrder(inStream);
+            var mappingSettings = mappingSettings_GetWorkOrder(outputStream);
             // The connection is built per account container, with the client IP and LaborPK as the
             // acting user.
             var connectionData = GetConnectionData(new HttpRequestWrapper(HttpContext.Current.Request), account.Container, account.LaborPK);
             var rowData = DataEngine.ReadData(mappingSettings, queryValues, connectionData);
 
-            // WriteData serialises the rows into inStream, which mappingSettings_GetWorkOrder was
+            // WriteData serialises the rows into outputStream, which mappingSettings_GetWorkOrder was
             // bound to, so the stream returned below holds the output.
             DataEngine.WriteData(rowData, mappingSettings, queryValues, connectionData);
 
-            return new JSONStream() { Stream = inStream };
+            return new JSONStream() { Stream = outputStream };
         }
 
         /// <summary>
@@ -122,14 +122,12 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
         {
             var mcConnectionStringProvider = new MCConnectionStringProvider();
 
-            var connectionData = new ConnectionData
+            return new ConnectionData
             {
                 ConnectionString = mcConnectionStringProvider.EntityDatabaseConnection(container),
                 IPAddress = RequestHelpers.GetClientIpAddress(request),
                 UserPK = laborPK
             };
-
-            return connectionData;
         }
     }
 }

@@ -64,7 +64,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
         {
 			// This must run first: it throws for an invalid token, and its container and labor key
 			// decide which database is used and whose assignments are read.
-			AccountDataObject accountsData = AccountController.VerifySession(sessionToken);	//throws error if sessionToken is not valid
+			AccountDataObject account = AccountController.VerifySession(sessionToken);	//throws error if sessionToken is not valid
 
             // getParameters is dereferenced without a null check, so a request with no body fails
             // here.
@@ -74,7 +74,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
             IDataMappingSettings requestSettings = mappingSettings_GetWOList(stream);
             // This depends on HttpContext.Current, so it works only while handling an ASP.NET
             // request.
-            IConnectionData connectionData = GetConnectionData(new HttpRequestWrapper(HttpContext.Current.Request), accountsData.Container, accountsData.LaborPK);
+            IConnectionData connectionData = GetConnectionData(new HttpRequestWrapper(HttpContext.Current.Request), account.Container, account.LaborPK);
             // Reading and writing share the same settings and parameters, and the JSON is written
             // into the memory stream returned below.
             var data = DataEngine.ReadData(requestSettings, extraParameters, connectionData);
@@ -88,14 +88,12 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
         private static IConnectionData GetConnectionData(HttpRequestBase request, string container, int laborPK)
         {
             var connectionProvider = new MCConnectionStringProvider();
-            var connectionData = new ConnectionData
+            return new ConnectionData
                                      {
                                          ConnectionString = connectionProvider.EntityDatabaseConnection(container),
                                          IPAddress = RequestHelpers.GetClientIpAddress(request),
                                          UserPK = laborPK
                                      };
-
-            return connectionData;
         }
         /// <summary>
         /// Transactions are not supported; any caller that begins or ends a transaction through
@@ -122,7 +120,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
 
         private static IDataMappingSettings mappingSettings_GetWOList(Stream stream)
         {
-            var settings = new DataMappingSettings
+            return new DataMappingSettings
             {
                 DataReader = new WODataReaderProvider(),
                 ExtendedReaders = new List<IDataMappingReaderProviderExtended>
@@ -231,8 +229,6 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
                                                }
                                        }
             };
-
-            return settings;
         }
 
         private static Dictionary<string, object> CreateQueryParameters<TEntity>(ODataQueryOptions<TEntity> queryOptions, GetListParameters getParameters)
@@ -366,7 +362,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
 
         private class AssetLocationProjectionReader : DataMappingExtendedReaderBase
         {
-            private AssetHierarchyEntity _currentElement;
+            private AssetHierarchyEntity _currentHierarchyRow;
 
             //Data Access
             private readonly MCEntityDbContext<DataAccessAdapter, LinqMetaData> _context;
@@ -388,26 +384,26 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
 
             protected override void AfterNextRow(NextRowEventArgs cancelEvent)
             {
-                var assetAll = ParentReader["AssetPK"];
+                var assetPKValue = ParentReader["AssetPK"];
 
                 // With no asset, the lookup is skipped and the location is reported as absent.
-                if(assetAll == null)
+                if(assetPKValue == null)
                 {
-                    _currentElement = null;
+                    _currentHierarchyRow = null;
                 }
                 else
                 {
-                    int assetPK = Convert.ToInt32(assetAll);
+                    int assetPK = Convert.ToInt32(assetPKValue);
 
                     // This is one query per parent row that has an asset, and only the first
                     // hierarchy row found is used.
-                    _currentElement = _context.MetaData.AssetHierarchy
+                    _currentHierarchyRow = _context.MetaData.AssetHierarchy
                         .Where(c => c.AssetPK == assetPK)
                         .IncludeFields(f => f.ParentLocationAll)
                         .FirstOrDefault();
                 }
 
-                _dataManager.DataItem = _currentElement;
+                _dataManager.DataItem = _currentHierarchyRow;
             }
 
             public override bool IsColumnExists(string name)
@@ -415,7 +411,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
                 switch (name)
                 {
                     case "ParentLocationAll":
-                        return _currentElement != null;
+                        return _currentHierarchyRow != null;
                     default:
                         return false;
                 }
