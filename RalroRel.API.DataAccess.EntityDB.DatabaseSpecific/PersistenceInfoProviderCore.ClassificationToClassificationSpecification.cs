@@ -21,61 +21,61 @@ namespace RalroRel.API.DataAccess.EntityDB.DatabaseSpecific
 		private void InitClassificationEntityMappings()
 		{
 			AddElementMapping("ClassificationEntity", @"entCustomer", "dbo", "Classification", 55);
-			AddElementFieldMapping("ClassificationEntity", "PK", "ClassificationPK", false, "Int", 0, 10, 0, true, "SCOPE_IDENTITY()", null, typeof(System.Int32), 0);
-			AddElementFieldMapping("ClassificationEntity", "ID", "ClassificationID", false, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 1);
-			AddElementFieldMapping("ClassificationEntity", "Name", "ClassificationName", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), 2);
-			AddElementFieldMapping("ClassificationEntity", "IsLocation", "IsLocation", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 3);
-			AddElementFieldMapping("ClassificationEntity", "TypeValue", "Type", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 4);
-			AddElementFieldMapping("ClassificationEntity", "TypeDesc", "TypeDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 5);
-			AddElementFieldMapping("ClassificationEntity", "AssetCount", "AssetCount", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 6);
-			AddElementFieldMapping("ClassificationEntity", "Icon", "Icon", true, "VarChar", 200, 0, 0, false, "", null, typeof(System.String), 7);
-			AddElementFieldMapping("ClassificationEntity", "Active", "Active", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 8);
-			AddElementFieldMapping("ClassificationEntity", "UDFChar1", "UDFChar1", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 9);
-			AddElementFieldMapping("ClassificationEntity", "UDFChar2", "UDFChar2", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 10);
-			AddElementFieldMapping("ClassificationEntity", "UDFChar3", "UDFChar3", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 11);
-			AddElementFieldMapping("ClassificationEntity", "UDFChar4", "UDFChar4", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 12);
-			AddElementFieldMapping("ClassificationEntity", "UDFChar5", "UDFChar5", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 13);
-			AddElementFieldMapping("ClassificationEntity", "UDFDate1", "UDFDate1", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), 14);
-			AddElementFieldMapping("ClassificationEntity", "UDFDate2", "UDFDate2", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), 15);
-			AddElementFieldMapping("ClassificationEntity", "UDFBit1", "UDFBit1", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 16);
-			AddElementFieldMapping("ClassificationEntity", "UDFBit2", "UDFBit2", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 17);
-			AddElementFieldMapping("ClassificationEntity", "RowVersionIPAddress", "RowVersionIPAddress", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 18);
-			AddElementFieldMapping("ClassificationEntity", "RowVersionUserPK", "RowVersionUserPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 19);
-			AddElementFieldMapping("ClassificationEntity", "RowVersionInitials", "RowVersionInitials", true, "VarChar", 5, 0, 0, false, "", null, typeof(System.String), 20);
-			AddElementFieldMapping("ClassificationEntity", "RowVersionAction", "RowVersionAction", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 21);
-			AddElementFieldMapping("ClassificationEntity", "RowVersionDate", "RowVersionDate", false, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), 22);
-			AddElementFieldMapping("ClassificationEntity", "IsMeter", "IsMeter", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 23);
-			AddElementFieldMapping("ClassificationEntity", "Meter1Units", "Meter1Units", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 24);
-			AddElementFieldMapping("ClassificationEntity", "Meter1UnitsDesc", "Meter1UnitsDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 25);
-			AddElementFieldMapping("ClassificationEntity", "Meter1TrackHistory", "Meter1TrackHistory", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 26);
-			AddElementFieldMapping("ClassificationEntity", "Meter2Units", "Meter2Units", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 27);
-			AddElementFieldMapping("ClassificationEntity", "Meter2UnitsDesc", "Meter2UnitsDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 28);
-			AddElementFieldMapping("ClassificationEntity", "Meter2TrackHistory", "Meter2TrackHistory", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 29);
-			AddElementFieldMapping("ClassificationEntity", "Photo", "Photo", true, "VarChar", 200, 0, 0, false, "", null, typeof(System.String), 30);
-			AddElementFieldMapping("ClassificationEntity", "DisplayOrder", "DisplayOrder", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 31);
-			AddElementFieldMapping("ClassificationEntity", "PMCycleStartBy", "PMCycleStartBy", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 32);
-			AddElementFieldMapping("ClassificationEntity", "PMCycleStartByDesc", "PMCycleStartByDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 33);
-			AddElementFieldMapping("ClassificationEntity", "PMCycleStartDate", "PMCycleStartDate", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), 34);
-			AddElementFieldMapping("ClassificationEntity", "PMCounter", "PMCounter", true, "SmallInt", 0, 5, 0, false, "", null, typeof(System.Int16), 35);
-			AddElementFieldMapping("ClassificationEntity", "RiskLevelDefault", "RiskLevelDefault", true, "SmallInt", 0, 5, 0, false, "", null, typeof(System.Int16), 36);
-			AddElementFieldMapping("ClassificationEntity", "RiskLevel", "RiskLevel", true, "SmallInt", 0, 5, 0, false, "", null, typeof(System.Int16), 37);
-			AddElementFieldMapping("ClassificationEntity", "Model", "Model", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 38);
-			AddElementFieldMapping("ClassificationEntity", "ModelNumber", "ModelNumber", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 39);
-			AddElementFieldMapping("ClassificationEntity", "ModelNumberMFG", "ModelNumberMFG", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 40);
-			AddElementFieldMapping("ClassificationEntity", "ModelLine", "ModelLine", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 41);
-			AddElementFieldMapping("ClassificationEntity", "ModelLineDesc", "ModelLineDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 42);
-			AddElementFieldMapping("ClassificationEntity", "ModelSeries", "ModelSeries", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 43);
-			AddElementFieldMapping("ClassificationEntity", "ModelSeriesDesc", "ModelSeriesDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 44);
-			AddElementFieldMapping("ClassificationEntity", "SystemPlatform", "SystemPlatform", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 45);
-			AddElementFieldMapping("ClassificationEntity", "SystemPlatformDesc", "SystemPlatformDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 46);
-			AddElementFieldMapping("ClassificationEntity", "ManufacturerPK", "ManufacturerPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 47);
-			AddElementFieldMapping("ClassificationEntity", "ManufacturerID", "ManufacturerID", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 48);
-			AddElementFieldMapping("ClassificationEntity", "ManufacturerName", "ManufacturerName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 49);
-			AddElementFieldMapping("ClassificationEntity", "Priority", "Priority", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 50);
-			AddElementFieldMapping("ClassificationEntity", "PriorityDesc", "PriorityDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 51);
-			AddElementFieldMapping("ClassificationEntity", "LockFieldsinAssetModule", "LockFieldsinAssetModule", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 52);
-			AddElementFieldMapping("ClassificationEntity", "LockNameinAssetModule", "LockNameinAssetModule", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 53);
-			AddElementFieldMapping("ClassificationEntity", "FormName", "FormName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 54);
+			AddElementFieldMapping("ClassificationEntity", "PK", "ClassificationPK", false, "Int", 0, 10, 0, true, "SCOPE_IDENTITY()", null, typeof(System.Int32), (int)ClassificationFieldIndex.PK);
+			AddElementFieldMapping("ClassificationEntity", "ID", "ClassificationID", false, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.ID);
+			AddElementFieldMapping("ClassificationEntity", "Name", "ClassificationName", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.Name);
+			AddElementFieldMapping("ClassificationEntity", "IsLocation", "IsLocation", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)ClassificationFieldIndex.IsLocation);
+			AddElementFieldMapping("ClassificationEntity", "TypeValue", "Type", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.TypeValue);
+			AddElementFieldMapping("ClassificationEntity", "TypeDesc", "TypeDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.TypeDesc);
+			AddElementFieldMapping("ClassificationEntity", "AssetCount", "AssetCount", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)ClassificationFieldIndex.AssetCount);
+			AddElementFieldMapping("ClassificationEntity", "Icon", "Icon", true, "VarChar", 200, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.Icon);
+			AddElementFieldMapping("ClassificationEntity", "Active", "Active", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)ClassificationFieldIndex.Active);
+			AddElementFieldMapping("ClassificationEntity", "UDFChar1", "UDFChar1", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.UDFChar1);
+			AddElementFieldMapping("ClassificationEntity", "UDFChar2", "UDFChar2", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.UDFChar2);
+			AddElementFieldMapping("ClassificationEntity", "UDFChar3", "UDFChar3", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.UDFChar3);
+			AddElementFieldMapping("ClassificationEntity", "UDFChar4", "UDFChar4", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.UDFChar4);
+			AddElementFieldMapping("ClassificationEntity", "UDFChar5", "UDFChar5", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.UDFChar5);
+			AddElementFieldMapping("ClassificationEntity", "UDFDate1", "UDFDate1", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)ClassificationFieldIndex.UDFDate1);
+			AddElementFieldMapping("ClassificationEntity", "UDFDate2", "UDFDate2", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)ClassificationFieldIndex.UDFDate2);
+			AddElementFieldMapping("ClassificationEntity", "UDFBit1", "UDFBit1", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)ClassificationFieldIndex.UDFBit1);
+			AddElementFieldMapping("ClassificationEntity", "UDFBit2", "UDFBit2", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)ClassificationFieldIndex.UDFBit2);
+			AddElementFieldMapping("ClassificationEntity", "RowVersionIPAddress", "RowVersionIPAddress", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.RowVersionIPAddress);
+			AddElementFieldMapping("ClassificationEntity", "RowVersionUserPK", "RowVersionUserPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)ClassificationFieldIndex.RowVersionUserPK);
+			AddElementFieldMapping("ClassificationEntity", "RowVersionInitials", "RowVersionInitials", true, "VarChar", 5, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.RowVersionInitials);
+			AddElementFieldMapping("ClassificationEntity", "RowVersionAction", "RowVersionAction", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.RowVersionAction);
+			AddElementFieldMapping("ClassificationEntity", "RowVersionDate", "RowVersionDate", false, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)ClassificationFieldIndex.RowVersionDate);
+			AddElementFieldMapping("ClassificationEntity", "IsMeter", "IsMeter", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)ClassificationFieldIndex.IsMeter);
+			AddElementFieldMapping("ClassificationEntity", "Meter1Units", "Meter1Units", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.Meter1Units);
+			AddElementFieldMapping("ClassificationEntity", "Meter1UnitsDesc", "Meter1UnitsDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.Meter1UnitsDesc);
+			AddElementFieldMapping("ClassificationEntity", "Meter1TrackHistory", "Meter1TrackHistory", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)ClassificationFieldIndex.Meter1TrackHistory);
+			AddElementFieldMapping("ClassificationEntity", "Meter2Units", "Meter2Units", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.Meter2Units);
+			AddElementFieldMapping("ClassificationEntity", "Meter2UnitsDesc", "Meter2UnitsDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.Meter2UnitsDesc);
+			AddElementFieldMapping("ClassificationEntity", "Meter2TrackHistory", "Meter2TrackHistory", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)ClassificationFieldIndex.Meter2TrackHistory);
+			AddElementFieldMapping("ClassificationEntity", "Photo", "Photo", true, "VarChar", 200, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.Photo);
+			AddElementFieldMapping("ClassificationEntity", "DisplayOrder", "DisplayOrder", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)ClassificationFieldIndex.DisplayOrder);
+			AddElementFieldMapping("ClassificationEntity", "PMCycleStartBy", "PMCycleStartBy", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.PMCycleStartBy);
+			AddElementFieldMapping("ClassificationEntity", "PMCycleStartByDesc", "PMCycleStartByDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.PMCycleStartByDesc);
+			AddElementFieldMapping("ClassificationEntity", "PMCycleStartDate", "PMCycleStartDate", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)ClassificationFieldIndex.PMCycleStartDate);
+			AddElementFieldMapping("ClassificationEntity", "PMCounter", "PMCounter", true, "SmallInt", 0, 5, 0, false, "", null, typeof(System.Int16), (int)ClassificationFieldIndex.PMCounter);
+			AddElementFieldMapping("ClassificationEntity", "RiskLevelDefault", "RiskLevelDefault", true, "SmallInt", 0, 5, 0, false, "", null, typeof(System.Int16), (int)ClassificationFieldIndex.RiskLevelDefault);
+			AddElementFieldMapping("ClassificationEntity", "RiskLevel", "RiskLevel", true, "SmallInt", 0, 5, 0, false, "", null, typeof(System.Int16), (int)ClassificationFieldIndex.RiskLevel);
+			AddElementFieldMapping("ClassificationEntity", "Model", "Model", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.Model);
+			AddElementFieldMapping("ClassificationEntity", "ModelNumber", "ModelNumber", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.ModelNumber);
+			AddElementFieldMapping("ClassificationEntity", "ModelNumberMFG", "ModelNumberMFG", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.ModelNumberMFG);
+			AddElementFieldMapping("ClassificationEntity", "ModelLine", "ModelLine", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.ModelLine);
+			AddElementFieldMapping("ClassificationEntity", "ModelLineDesc", "ModelLineDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.ModelLineDesc);
+			AddElementFieldMapping("ClassificationEntity", "ModelSeries", "ModelSeries", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.ModelSeries);
+			AddElementFieldMapping("ClassificationEntity", "ModelSeriesDesc", "ModelSeriesDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.ModelSeriesDesc);
+			AddElementFieldMapping("ClassificationEntity", "SystemPlatform", "SystemPlatform", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.SystemPlatform);
+			AddElementFieldMapping("ClassificationEntity", "SystemPlatformDesc", "SystemPlatformDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.SystemPlatformDesc);
+			AddElementFieldMapping("ClassificationEntity", "ManufacturerPK", "ManufacturerPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)ClassificationFieldIndex.ManufacturerPK);
+			AddElementFieldMapping("ClassificationEntity", "ManufacturerID", "ManufacturerID", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.ManufacturerID);
+			AddElementFieldMapping("ClassificationEntity", "ManufacturerName", "ManufacturerName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.ManufacturerName);
+			AddElementFieldMapping("ClassificationEntity", "Priority", "Priority", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.Priority);
+			AddElementFieldMapping("ClassificationEntity", "PriorityDesc", "PriorityDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.PriorityDesc);
+			AddElementFieldMapping("ClassificationEntity", "LockFieldsinAssetModule", "LockFieldsinAssetModule", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)ClassificationFieldIndex.LockFieldsinAssetModule);
+			AddElementFieldMapping("ClassificationEntity", "LockNameinAssetModule", "LockNameinAssetModule", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)ClassificationFieldIndex.LockNameinAssetModule);
+			AddElementFieldMapping("ClassificationEntity", "FormName", "FormName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationFieldIndex.FormName);
 		}
 		#endregion
 		
@@ -83,15 +83,15 @@ namespace RalroRel.API.DataAccess.EntityDB.DatabaseSpecific
 		private void InitClassificationHierarchyEntityMappings()
 		{
 			AddElementMapping("ClassificationHierarchyEntity", @"entCustomer", "dbo", "ClassificationHierarchy", 9);
-			AddElementFieldMapping("ClassificationHierarchyEntity", "System", "System", false, "Char", 5, 0, 0, false, "", null, typeof(System.String), 0);
-			AddElementFieldMapping("ClassificationHierarchyEntity", "ClassificationPK", "ClassificationPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 1);
-			AddElementFieldMapping("ClassificationHierarchyEntity", "ParentPK", "ParentPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 2);
-			AddElementFieldMapping("ClassificationHierarchyEntity", "ClassificationLevel", "ClassificationLevel", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 3);
-			AddElementFieldMapping("ClassificationHierarchyEntity", "HasChildren", "HasChildren", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 4);
-			AddElementFieldMapping("ClassificationHierarchyEntity", "OrderAlpha", "OrderAlpha", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 5);
-			AddElementFieldMapping("ClassificationHierarchyEntity", "OrderType", "OrderType", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 6);
-			AddElementFieldMapping("ClassificationHierarchyEntity", "ParentLocation", "ParentLocation", true, "VarChar", 150, 0, 0, false, "", null, typeof(System.String), 7);
-			AddElementFieldMapping("ClassificationHierarchyEntity", "ParentLocationAll", "ParentLocationAll", true, "VarChar", 4000, 0, 0, false, "", null, typeof(System.String), 8);
+			AddElementFieldMapping("ClassificationHierarchyEntity", "System", "System", false, "Char", 5, 0, 0, false, "", null, typeof(System.String), (int)ClassificationHierarchyFieldIndex.System);
+			AddElementFieldMapping("ClassificationHierarchyEntity", "ClassificationPK", "ClassificationPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)ClassificationHierarchyFieldIndex.ClassificationPK);
+			AddElementFieldMapping("ClassificationHierarchyEntity", "ParentPK", "ParentPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)ClassificationHierarchyFieldIndex.ParentPK);
+			AddElementFieldMapping("ClassificationHierarchyEntity", "ClassificationLevel", "ClassificationLevel", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)ClassificationHierarchyFieldIndex.ClassificationLevel);
+			AddElementFieldMapping("ClassificationHierarchyEntity", "HasChildren", "HasChildren", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)ClassificationHierarchyFieldIndex.HasChildren);
+			AddElementFieldMapping("ClassificationHierarchyEntity", "OrderAlpha", "OrderAlpha", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)ClassificationHierarchyFieldIndex.OrderAlpha);
+			AddElementFieldMapping("ClassificationHierarchyEntity", "OrderType", "OrderType", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)ClassificationHierarchyFieldIndex.OrderType);
+			AddElementFieldMapping("ClassificationHierarchyEntity", "ParentLocation", "ParentLocation", true, "VarChar", 150, 0, 0, false, "", null, typeof(System.String), (int)ClassificationHierarchyFieldIndex.ParentLocation);
+			AddElementFieldMapping("ClassificationHierarchyEntity", "ParentLocationAll", "ParentLocationAll", true, "VarChar", 4000, 0, 0, false, "", null, typeof(System.String), (int)ClassificationHierarchyFieldIndex.ParentLocationAll);
 		}
 		#endregion
 		
@@ -99,21 +99,21 @@ namespace RalroRel.API.DataAccess.EntityDB.DatabaseSpecific
 		private void InitClassificationSpecificationEntityMappings()
 		{
 			AddElementMapping("ClassificationSpecificationEntity", @"entCustomer", "dbo", "ClassificationSpecification", 15);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "PK", "PK", false, "Int", 0, 10, 0, true, "SCOPE_IDENTITY()", null, typeof(System.Int32), 0);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "ClassificationPK", "ClassificationPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 1);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "SpecificationPK", "SpecificationPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 2);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "SpecificationName", "SpecificationName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 3);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "ValueHi", "ValueHi", true, "Decimal", 0, 19, 6, false, "", null, typeof(System.Decimal), 4);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "ValueLow", "ValueLow", true, "Decimal", 0, 19, 6, false, "", null, typeof(System.Decimal), 5);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "TrackHistory", "TrackHistory", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 6);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "Comments", "Comments", true, "VarChar", 4000, 0, 0, false, "", null, typeof(System.String), 7);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "RowVersionIPAddress", "RowVersionIPAddress", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 8);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "RowVersionUserPK", "RowVersionUserPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 9);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "RowVersionInitials", "RowVersionInitials", true, "VarChar", 5, 0, 0, false, "", null, typeof(System.String), 10);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "RowVersionDate", "RowVersionDate", false, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), 11);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "ValueOptimal", "ValueOptimal", true, "Decimal", 0, 19, 6, false, "", null, typeof(System.Decimal), 12);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "ValueOutOfRangeWO", "ValueOutOfRangeWO", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 13);
-			AddElementFieldMapping("ClassificationSpecificationEntity", "ProcedurePK", "ProcedurePK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 14);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "PK", "PK", false, "Int", 0, 10, 0, true, "SCOPE_IDENTITY()", null, typeof(System.Int32), (int)ClassificationSpecificationFieldIndex.PK);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "ClassificationPK", "ClassificationPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)ClassificationSpecificationFieldIndex.ClassificationPK);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "SpecificationPK", "SpecificationPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)ClassificationSpecificationFieldIndex.SpecificationPK);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "SpecificationName", "SpecificationName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)ClassificationSpecificationFieldIndex.SpecificationName);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "ValueHi", "ValueHi", true, "Decimal", 0, 19, 6, false, "", null, typeof(System.Decimal), (int)ClassificationSpecificationFieldIndex.ValueHi);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "ValueLow", "ValueLow", true, "Decimal", 0, 19, 6, false, "", null, typeof(System.Decimal), (int)ClassificationSpecificationFieldIndex.ValueLow);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "TrackHistory", "TrackHistory", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)ClassificationSpecificationFieldIndex.TrackHistory);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "Comments", "Comments", true, "VarChar", 4000, 0, 0, false, "", null, typeof(System.String), (int)ClassificationSpecificationFieldIndex.Comments);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "RowVersionIPAddress", "RowVersionIPAddress", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)ClassificationSpecificationFieldIndex.RowVersionIPAddress);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "RowVersionUserPK", "RowVersionUserPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)ClassificationSpecificationFieldIndex.RowVersionUserPK);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "RowVersionInitials", "RowVersionInitials", true, "VarChar", 5, 0, 0, false, "", null, typeof(System.String), (int)ClassificationSpecificationFieldIndex.RowVersionInitials);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "RowVersionDate", "RowVersionDate", false, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)ClassificationSpecificationFieldIndex.RowVersionDate);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "ValueOptimal", "ValueOptimal", true, "Decimal", 0, 19, 6, false, "", null, typeof(System.Decimal), (int)ClassificationSpecificationFieldIndex.ValueOptimal);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "ValueOutOfRangeWO", "ValueOutOfRangeWO", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)ClassificationSpecificationFieldIndex.ValueOutOfRangeWO);
+			AddElementFieldMapping("ClassificationSpecificationEntity", "ProcedurePK", "ProcedurePK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)ClassificationSpecificationFieldIndex.ProcedurePK);
 		}
 		#endregion
 	}

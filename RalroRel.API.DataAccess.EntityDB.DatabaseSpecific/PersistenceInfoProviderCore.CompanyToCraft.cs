@@ -23,106 +23,106 @@ namespace RalroRel.API.DataAccess.EntityDB.DatabaseSpecific
 			// This is the only identity field, marked by true and SCOPE_IDENTITY(). On insert the
 			// database generates the value, and SCOPE_IDENTITY() reads it back into PK. The value
 			// set on the entity is not sent.
-			base.AddElementFieldMapping("CompanyEntity", "PK", "CompanyPK", false, "Int", 0, 10, 0, true, "SCOPE_IDENTITY()", null, typeof(System.Int32), 0);
-			base.AddElementFieldMapping("CompanyEntity", "ID", "CompanyID", false, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 1);
-			base.AddElementFieldMapping("CompanyEntity", "Name", "CompanyName", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), 2);
-			base.AddElementFieldMapping("CompanyEntity", "Active", "Active", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 3);
-			base.AddElementFieldMapping("CompanyEntity", "Type", "Type", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 4);
-			base.AddElementFieldMapping("CompanyEntity", "TypeDesc", "TypeDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 5);
-			base.AddElementFieldMapping("CompanyEntity", "CategoryPK", "CategoryPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 6);
-			base.AddElementFieldMapping("CompanyEntity", "CategoryID", "CategoryID", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 7);
-			base.AddElementFieldMapping("CompanyEntity", "CategoryName", "CategoryName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 8);
-			base.AddElementFieldMapping("CompanyEntity", "URL", "URL", true, "VarChar", 200, 0, 0, false, "", null, typeof(System.String), 9);
-			base.AddElementFieldMapping("CompanyEntity", "Division", "Division", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 10);
-			base.AddElementFieldMapping("CompanyEntity", "CustomerNum", "CustomerNum", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 11);
-			base.AddElementFieldMapping("CompanyEntity", "DunsNum", "DunsNum", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 12);
-			base.AddElementFieldMapping("CompanyEntity", "PayTaxToVendor", "PayTaxToVendor", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 13);
+			base.AddElementFieldMapping("CompanyEntity", "PK", "CompanyPK", false, "Int", 0, 10, 0, true, "SCOPE_IDENTITY()", null, typeof(System.Int32), (int)CompanyFieldIndex.PK);
+			base.AddElementFieldMapping("CompanyEntity", "ID", "CompanyID", false, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.ID);
+			base.AddElementFieldMapping("CompanyEntity", "Name", "CompanyName", true, "VarChar", 100, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.Name);
+			base.AddElementFieldMapping("CompanyEntity", "Active", "Active", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)CompanyFieldIndex.Active);
+			base.AddElementFieldMapping("CompanyEntity", "Type", "Type", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.Type);
+			base.AddElementFieldMapping("CompanyEntity", "TypeDesc", "TypeDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.TypeDesc);
+			base.AddElementFieldMapping("CompanyEntity", "CategoryPK", "CategoryPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)CompanyFieldIndex.CategoryPK);
+			base.AddElementFieldMapping("CompanyEntity", "CategoryID", "CategoryID", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.CategoryID);
+			base.AddElementFieldMapping("CompanyEntity", "CategoryName", "CategoryName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.CategoryName);
+			base.AddElementFieldMapping("CompanyEntity", "URL", "URL", true, "VarChar", 200, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.URL);
+			base.AddElementFieldMapping("CompanyEntity", "Division", "Division", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.Division);
+			base.AddElementFieldMapping("CompanyEntity", "CustomerNum", "CustomerNum", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.CustomerNum);
+			base.AddElementFieldMapping("CompanyEntity", "DunsNum", "DunsNum", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.DunsNum);
+			base.AddElementFieldMapping("CompanyEntity", "PayTaxToVendor", "PayTaxToVendor", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)CompanyFieldIndex.PayTaxToVendor);
 			// A Decimal(19,6) column holds up to 13 digits before the point and 6 after it. For
 			// example, 0.0825 round-trips exactly, but a value with a 7th decimal place is rounded
 			// by SQL Server when it is stored.
-			base.AddElementFieldMapping("CompanyEntity", "TaxRate", "TaxRate", false, "Decimal", 0, 19, 6, false, "", null, typeof(System.Decimal), 14);
-			base.AddElementFieldMapping("CompanyEntity", "TaxCode", "TaxCode", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 15);
-			base.AddElementFieldMapping("CompanyEntity", "TaxCodeDesc", "TaxCodeDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 16);
-			base.AddElementFieldMapping("CompanyEntity", "TaxExempt", "TaxExempt", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 17);
-			base.AddElementFieldMapping("CompanyEntity", "TaxExemptDesc", "TaxExemptDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 18);
-			base.AddElementFieldMapping("CompanyEntity", "TaxExemptNumber", "TaxExemptNumber", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 19);
-			base.AddElementFieldMapping("CompanyEntity", "ECommerceEnabled", "ECommerceEnabled", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 20);
-			base.AddElementFieldMapping("CompanyEntity", "FOBPoint", "FOBPoint", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 21);
-			base.AddElementFieldMapping("CompanyEntity", "FreightTerms", "FreightTerms", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 22);
-			base.AddElementFieldMapping("CompanyEntity", "FreightTermsDesc", "FreightTermsDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 23);
-			base.AddElementFieldMapping("CompanyEntity", "ShipVia", "ShipVia", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 24);
-			base.AddElementFieldMapping("CompanyEntity", "ShipViaDesc", "ShipViaDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 25);
-			base.AddElementFieldMapping("CompanyEntity", "BankName", "BankName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 26);
-			base.AddElementFieldMapping("CompanyEntity", "BankRefNo", "BankRefNo", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 27);
-			base.AddElementFieldMapping("CompanyEntity", "PayTo", "PayTo", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 28);
-			base.AddElementFieldMapping("CompanyEntity", "PaymentTerms", "PaymentTerms", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 29);
-			base.AddElementFieldMapping("CompanyEntity", "PaymentTermsDesc", "PaymentTermsDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 30);
-			base.AddElementFieldMapping("CompanyEntity", "PaymentOnReceipt", "PaymentOnReceipt", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 31);
+			base.AddElementFieldMapping("CompanyEntity", "TaxRate", "TaxRate", false, "Decimal", 0, 19, 6, false, "", null, typeof(System.Decimal), (int)CompanyFieldIndex.TaxRate);
+			base.AddElementFieldMapping("CompanyEntity", "TaxCode", "TaxCode", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.TaxCode);
+			base.AddElementFieldMapping("CompanyEntity", "TaxCodeDesc", "TaxCodeDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.TaxCodeDesc);
+			base.AddElementFieldMapping("CompanyEntity", "TaxExempt", "TaxExempt", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.TaxExempt);
+			base.AddElementFieldMapping("CompanyEntity", "TaxExemptDesc", "TaxExemptDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.TaxExemptDesc);
+			base.AddElementFieldMapping("CompanyEntity", "TaxExemptNumber", "TaxExemptNumber", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.TaxExemptNumber);
+			base.AddElementFieldMapping("CompanyEntity", "ECommerceEnabled", "ECommerceEnabled", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)CompanyFieldIndex.ECommerceEnabled);
+			base.AddElementFieldMapping("CompanyEntity", "FOBPoint", "FOBPoint", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.FOBPoint);
+			base.AddElementFieldMapping("CompanyEntity", "FreightTerms", "FreightTerms", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.FreightTerms);
+			base.AddElementFieldMapping("CompanyEntity", "FreightTermsDesc", "FreightTermsDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.FreightTermsDesc);
+			base.AddElementFieldMapping("CompanyEntity", "ShipVia", "ShipVia", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.ShipVia);
+			base.AddElementFieldMapping("CompanyEntity", "ShipViaDesc", "ShipViaDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.ShipViaDesc);
+			base.AddElementFieldMapping("CompanyEntity", "BankName", "BankName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.BankName);
+			base.AddElementFieldMapping("CompanyEntity", "BankRefNo", "BankRefNo", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.BankRefNo);
+			base.AddElementFieldMapping("CompanyEntity", "PayTo", "PayTo", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.PayTo);
+			base.AddElementFieldMapping("CompanyEntity", "PaymentTerms", "PaymentTerms", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.PaymentTerms);
+			base.AddElementFieldMapping("CompanyEntity", "PaymentTermsDesc", "PaymentTermsDesc", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.PaymentTermsDesc);
+			base.AddElementFieldMapping("CompanyEntity", "PaymentOnReceipt", "PaymentOnReceipt", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)CompanyFieldIndex.PaymentOnReceipt);
 			// Nullable Int columns such as this one map to System.Int32. A database NULL therefore
 			// has to be handled by the entity's nullable-field handling, since Int32 itself cannot
 			// hold null.
-			base.AddElementFieldMapping("CompanyEntity", "AccountPK", "AccountPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 32);
-			base.AddElementFieldMapping("CompanyEntity", "AccountID", "AccountID", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 33);
-			base.AddElementFieldMapping("CompanyEntity", "AccountName", "AccountName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 34);
-			base.AddElementFieldMapping("CompanyEntity", "Attention", "Attention", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 35);
-			base.AddElementFieldMapping("CompanyEntity", "Address", "Address", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 36);
-			base.AddElementFieldMapping("CompanyEntity", "Address2", "Address2", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 37);
-			base.AddElementFieldMapping("CompanyEntity", "City", "City", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 38);
-			base.AddElementFieldMapping("CompanyEntity", "State", "State", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 39);
-			base.AddElementFieldMapping("CompanyEntity", "Zip", "Zip", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 40);
-			base.AddElementFieldMapping("CompanyEntity", "Country", "Country", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 41);
-			base.AddElementFieldMapping("CompanyEntity", "RemitToAddress", "RemitToAddress", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 42);
-			base.AddElementFieldMapping("CompanyEntity", "RemitToAddress2", "RemitToAddress2", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 43);
-			base.AddElementFieldMapping("CompanyEntity", "RemitToCity", "RemitToCity", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 44);
-			base.AddElementFieldMapping("CompanyEntity", "RemitToState", "RemitToState", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 45);
-			base.AddElementFieldMapping("CompanyEntity", "RemitToZip", "RemitToZip", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 46);
-			base.AddElementFieldMapping("CompanyEntity", "RemitToCountry", "RemitToCountry", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 47);
-			base.AddElementFieldMapping("CompanyEntity", "Phone", "Phone", true, "VarChar", 20, 0, 0, false, "", null, typeof(System.String), 48);
-			base.AddElementFieldMapping("CompanyEntity", "Fax", "Fax", true, "VarChar", 20, 0, 0, false, "", null, typeof(System.String), 49);
+			base.AddElementFieldMapping("CompanyEntity", "AccountPK", "AccountPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)CompanyFieldIndex.AccountPK);
+			base.AddElementFieldMapping("CompanyEntity", "AccountID", "AccountID", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.AccountID);
+			base.AddElementFieldMapping("CompanyEntity", "AccountName", "AccountName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.AccountName);
+			base.AddElementFieldMapping("CompanyEntity", "Attention", "Attention", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.Attention);
+			base.AddElementFieldMapping("CompanyEntity", "Address", "Address", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.Address);
+			base.AddElementFieldMapping("CompanyEntity", "Address2", "Address2", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.Address2);
+			base.AddElementFieldMapping("CompanyEntity", "City", "City", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.City);
+			base.AddElementFieldMapping("CompanyEntity", "State", "State", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.State);
+			base.AddElementFieldMapping("CompanyEntity", "Zip", "Zip", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.Zip);
+			base.AddElementFieldMapping("CompanyEntity", "Country", "Country", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.Country);
+			base.AddElementFieldMapping("CompanyEntity", "RemitToAddress", "RemitToAddress", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.RemitToAddress);
+			base.AddElementFieldMapping("CompanyEntity", "RemitToAddress2", "RemitToAddress2", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.RemitToAddress2);
+			base.AddElementFieldMapping("CompanyEntity", "RemitToCity", "RemitToCity", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.RemitToCity);
+			base.AddElementFieldMapping("CompanyEntity", "RemitToState", "RemitToState", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.RemitToState);
+			base.AddElementFieldMapping("CompanyEntity", "RemitToZip", "RemitToZip", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.RemitToZip);
+			base.AddElementFieldMapping("CompanyEntity", "RemitToCountry", "RemitToCountry", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.RemitToCountry);
+			base.AddElementFieldMapping("CompanyEntity", "Phone", "Phone", true, "VarChar", 20, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.Phone);
+			base.AddElementFieldMapping("CompanyEntity", "Fax", "Fax", true, "VarChar", 20, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.Fax);
 			// Legal and Comments are the longest text columns at 2000 characters. Most other
 			// VarChar fields here are 25, 50 or 200 characters.
-			base.AddElementFieldMapping("CompanyEntity", "Legal", "Legal", true, "VarChar", 2000, 0, 0, false, "", null, typeof(System.String), 50);
-			base.AddElementFieldMapping("CompanyEntity", "Comments", "Comments", true, "VarChar", 2000, 0, 0, false, "", null, typeof(System.String), 51);
-			base.AddElementFieldMapping("CompanyEntity", "Photo", "Photo", true, "VarChar", 200, 0, 0, false, "", null, typeof(System.String), 52);
-			base.AddElementFieldMapping("CompanyEntity", "UDFChar1", "UDFChar1", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 53);
-			base.AddElementFieldMapping("CompanyEntity", "UDFChar2", "UDFChar2", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 54);
-			base.AddElementFieldMapping("CompanyEntity", "UDFChar3", "UDFChar3", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 55);
-			base.AddElementFieldMapping("CompanyEntity", "UDFChar4", "UDFChar4", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 56);
-			base.AddElementFieldMapping("CompanyEntity", "UDFChar5", "UDFChar5", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 57);
-			base.AddElementFieldMapping("CompanyEntity", "UDFDate1", "UDFDate1", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), 58);
-			base.AddElementFieldMapping("CompanyEntity", "UDFDate2", "UDFDate2", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), 59);
+			base.AddElementFieldMapping("CompanyEntity", "Legal", "Legal", true, "VarChar", 2000, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.Legal);
+			base.AddElementFieldMapping("CompanyEntity", "Comments", "Comments", true, "VarChar", 2000, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.Comments);
+			base.AddElementFieldMapping("CompanyEntity", "Photo", "Photo", true, "VarChar", 200, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.Photo);
+			base.AddElementFieldMapping("CompanyEntity", "UDFChar1", "UDFChar1", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.UDFChar1);
+			base.AddElementFieldMapping("CompanyEntity", "UDFChar2", "UDFChar2", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.UDFChar2);
+			base.AddElementFieldMapping("CompanyEntity", "UDFChar3", "UDFChar3", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.UDFChar3);
+			base.AddElementFieldMapping("CompanyEntity", "UDFChar4", "UDFChar4", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.UDFChar4);
+			base.AddElementFieldMapping("CompanyEntity", "UDFChar5", "UDFChar5", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.UDFChar5);
+			base.AddElementFieldMapping("CompanyEntity", "UDFDate1", "UDFDate1", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)CompanyFieldIndex.UDFDate1);
+			base.AddElementFieldMapping("CompanyEntity", "UDFDate2", "UDFDate2", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)CompanyFieldIndex.UDFDate2);
 			// UDFBit1 and UDFBit2 are non-nullable, while UDFBit3 through UDFBit5 further down are
 			// nullable. The same Bit pattern gets different null rules depending on the field.
-			base.AddElementFieldMapping("CompanyEntity", "UDFBit1", "UDFBit1", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 60);
-			base.AddElementFieldMapping("CompanyEntity", "UDFBit2", "UDFBit2", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 61);
-			base.AddElementFieldMapping("CompanyEntity", "DemoLaborPK", "DemoLaborPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 62);
+			base.AddElementFieldMapping("CompanyEntity", "UDFBit1", "UDFBit1", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)CompanyFieldIndex.UDFBit1);
+			base.AddElementFieldMapping("CompanyEntity", "UDFBit2", "UDFBit2", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)CompanyFieldIndex.UDFBit2);
+			base.AddElementFieldMapping("CompanyEntity", "DemoLaborPK", "DemoLaborPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)CompanyFieldIndex.DemoLaborPK);
 			// The RowVersion fields are ordinary columns, not a SQL rowversion type or an
 			// identity. RowVersionDate at index 67 is the only one of them that is non-nullable.
-			base.AddElementFieldMapping("CompanyEntity", "RowVersionIPAddress", "RowVersionIPAddress", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 63);
-			base.AddElementFieldMapping("CompanyEntity", "RowVersionUserPK", "RowVersionUserPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 64);
-			base.AddElementFieldMapping("CompanyEntity", "RowVersionInitials", "RowVersionInitials", true, "VarChar", 5, 0, 0, false, "", null, typeof(System.String), 65);
-			base.AddElementFieldMapping("CompanyEntity", "RowVersionAction", "RowVersionAction", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 66);
+			base.AddElementFieldMapping("CompanyEntity", "RowVersionIPAddress", "RowVersionIPAddress", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.RowVersionIPAddress);
+			base.AddElementFieldMapping("CompanyEntity", "RowVersionUserPK", "RowVersionUserPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)CompanyFieldIndex.RowVersionUserPK);
+			base.AddElementFieldMapping("CompanyEntity", "RowVersionInitials", "RowVersionInitials", true, "VarChar", 5, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.RowVersionInitials);
+			base.AddElementFieldMapping("CompanyEntity", "RowVersionAction", "RowVersionAction", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.RowVersionAction);
 			// This is a non-nullable DateTime column, so a save needs a value here. The same rule
 			// applies to RowVersionDate on CompanyDocumentEntity.
-			base.AddElementFieldMapping("CompanyEntity", "RowVersionDate", "RowVersionDate", false, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), 67);
+			base.AddElementFieldMapping("CompanyEntity", "RowVersionDate", "RowVersionDate", false, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)CompanyFieldIndex.RowVersionDate);
 			// From this point on the indexes continue after the RowVersion fields, so the order
 			// does not follow the numbering of the UDF groups. UDFChar6 comes after UDFChar5, and
 			// the indexes between them belong to other fields.
-			base.AddElementFieldMapping("CompanyEntity", "UseAsLaborResource", "UseAsLaborResource", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 68);
-			base.AddElementFieldMapping("CompanyEntity", "UDFChar6", "UDFChar6", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 69);
-			base.AddElementFieldMapping("CompanyEntity", "UDFChar7", "UDFChar7", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 70);
-			base.AddElementFieldMapping("CompanyEntity", "UDFChar8", "UDFChar8", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 71);
-			base.AddElementFieldMapping("CompanyEntity", "UDFChar9", "UDFChar9", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 72);
-			base.AddElementFieldMapping("CompanyEntity", "UDFChar10", "UDFChar10", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 73);
-			base.AddElementFieldMapping("CompanyEntity", "UDFDate3", "UDFDate3", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), 74);
-			base.AddElementFieldMapping("CompanyEntity", "UDFDate4", "UDFDate4", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), 75);
-			base.AddElementFieldMapping("CompanyEntity", "UDFDate5", "UDFDate5", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), 76);
-			base.AddElementFieldMapping("CompanyEntity", "UDFBit3", "UDFBit3", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 77);
-			base.AddElementFieldMapping("CompanyEntity", "UDFBit4", "UDFBit4", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 78);
-			base.AddElementFieldMapping("CompanyEntity", "UDFBit5", "UDFBit5", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 79);
+			base.AddElementFieldMapping("CompanyEntity", "UseAsLaborResource", "UseAsLaborResource", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)CompanyFieldIndex.UseAsLaborResource);
+			base.AddElementFieldMapping("CompanyEntity", "UDFChar6", "UDFChar6", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.UDFChar6);
+			base.AddElementFieldMapping("CompanyEntity", "UDFChar7", "UDFChar7", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.UDFChar7);
+			base.AddElementFieldMapping("CompanyEntity", "UDFChar8", "UDFChar8", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.UDFChar8);
+			base.AddElementFieldMapping("CompanyEntity", "UDFChar9", "UDFChar9", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.UDFChar9);
+			base.AddElementFieldMapping("CompanyEntity", "UDFChar10", "UDFChar10", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.UDFChar10);
+			base.AddElementFieldMapping("CompanyEntity", "UDFDate3", "UDFDate3", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)CompanyFieldIndex.UDFDate3);
+			base.AddElementFieldMapping("CompanyEntity", "UDFDate4", "UDFDate4", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)CompanyFieldIndex.UDFDate4);
+			base.AddElementFieldMapping("CompanyEntity", "UDFDate5", "UDFDate5", true, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)CompanyFieldIndex.UDFDate5);
+			base.AddElementFieldMapping("CompanyEntity", "UDFBit3", "UDFBit3", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)CompanyFieldIndex.UDFBit3);
+			base.AddElementFieldMapping("CompanyEntity", "UDFBit4", "UDFBit4", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)CompanyFieldIndex.UDFBit4);
+			base.AddElementFieldMapping("CompanyEntity", "UDFBit5", "UDFBit5", true, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)CompanyFieldIndex.UDFBit5);
 			// The last index, 80, must stay one less than the field count of 81 given in
 			// AddElementMapping above.
-			base.AddElementFieldMapping("CompanyEntity", "Currency", "Currency", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 80);
+			base.AddElementFieldMapping("CompanyEntity", "Currency", "Currency", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)CompanyFieldIndex.Currency);
 		}
 
 		/// <summary>Inits CompanyDocumentEntity's mappings</summary>
@@ -131,23 +131,23 @@ namespace RalroRel.API.DataAccess.EntityDB.DatabaseSpecific
 			// The field count of 10 matches indexes 0 through 9. This entity's identity column is
 			// named PK, while CompanyEntity maps its PK field to the column CompanyPK.
 			base.AddElementMapping("CompanyDocumentEntity", @"entCustomer", @"dbo", "CompanyDocument", 10);
-			base.AddElementFieldMapping("CompanyDocumentEntity", "PK", "PK", false, "Int", 0, 10, 0, true, "SCOPE_IDENTITY()", null, typeof(System.Int32), 0);
+			base.AddElementFieldMapping("CompanyDocumentEntity", "PK", "PK", false, "Int", 0, 10, 0, true, "SCOPE_IDENTITY()", null, typeof(System.Int32), (int)CompanyDocumentFieldIndex.PK);
 			// This holds the CompanyPK value of a Company row. Both this field and DocumentPK are
 			// non-nullable, so a link row cannot be saved without both keys.
-			base.AddElementFieldMapping("CompanyDocumentEntity", "CompanyPK", "CompanyPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 1);
-			base.AddElementFieldMapping("CompanyDocumentEntity", "DocumentPK", "DocumentPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 2);
+			base.AddElementFieldMapping("CompanyDocumentEntity", "CompanyPK", "CompanyPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)CompanyDocumentFieldIndex.CompanyPK);
+			base.AddElementFieldMapping("CompanyDocumentEntity", "DocumentPK", "DocumentPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)CompanyDocumentFieldIndex.DocumentPK);
 			// This is a fixed-length Char(2) column. SQL Server pads a shorter value with trailing
 			// spaces, so a one-character ID reads back as two characters.
-			base.AddElementFieldMapping("CompanyDocumentEntity", "ModuleID", "ModuleID", false, "Char", 2, 0, 0, false, "", null, typeof(System.String), 3);
+			base.AddElementFieldMapping("CompanyDocumentEntity", "ModuleID", "ModuleID", false, "Char", 2, 0, 0, false, "", null, typeof(System.String), (int)CompanyDocumentFieldIndex.ModuleID);
 			// The field is named PrintWithPO but reads and writes the PrintWithWO column. Renaming
 			// either side changes which column the data-access layer uses, so check the other one
 			// before renaming.
-			base.AddElementFieldMapping("CompanyDocumentEntity", "PrintWithPO", "PrintWithWO", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 4);
-			base.AddElementFieldMapping("CompanyDocumentEntity", "SendWithEmail", "SendWithEmail", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), 5);
-			base.AddElementFieldMapping("CompanyDocumentEntity", "RowVersionIPAddress", "RowVersionIPAddress", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 6);
-			base.AddElementFieldMapping("CompanyDocumentEntity", "RowVersionUserPK", "RowVersionUserPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 7);
-			base.AddElementFieldMapping("CompanyDocumentEntity", "RowVersionInitials", "RowVersionInitials", true, "VarChar", 5, 0, 0, false, "", null, typeof(System.String), 8);
-			base.AddElementFieldMapping("CompanyDocumentEntity", "RowVersionDate", "RowVersionDate", false, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), 9);
+			base.AddElementFieldMapping("CompanyDocumentEntity", "PrintWithPO", "PrintWithWO", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)CompanyDocumentFieldIndex.PrintWithPO);
+			base.AddElementFieldMapping("CompanyDocumentEntity", "SendWithEmail", "SendWithEmail", false, "Bit", 0, 0, 0, false, "", null, typeof(System.Boolean), (int)CompanyDocumentFieldIndex.SendWithEmail);
+			base.AddElementFieldMapping("CompanyDocumentEntity", "RowVersionIPAddress", "RowVersionIPAddress", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)CompanyDocumentFieldIndex.RowVersionIPAddress);
+			base.AddElementFieldMapping("CompanyDocumentEntity", "RowVersionUserPK", "RowVersionUserPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)CompanyDocumentFieldIndex.RowVersionUserPK);
+			base.AddElementFieldMapping("CompanyDocumentEntity", "RowVersionInitials", "RowVersionInitials", true, "VarChar", 5, 0, 0, false, "", null, typeof(System.String), (int)CompanyDocumentFieldIndex.RowVersionInitials);
+			base.AddElementFieldMapping("CompanyDocumentEntity", "RowVersionDate", "RowVersionDate", false, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)CompanyDocumentFieldIndex.RowVersionDate);
 		}
 
 		/// <summary>Inits ContactEntity's mappings</summary>

@@ -28,26 +28,26 @@ namespace RalroRel.API.DataAccess.EntityDB.DatabaseSpecific
 			this.AddElementMapping("WorkOrderToolEntity", "entCustomer", @"dbo", "WOTool", 14);
 			// PK is the identity column. Its value comes back through SCOPE_IDENTITY() after an
 			// insert, so it is never sent in the insert itself.
-			this.AddElementFieldMapping("WorkOrderToolEntity", "PK", "PK", false, "Int", 0, 10, 0, true, "SCOPE_IDENTITY()", null, typeof(System.Int32), 0);
-			this.AddElementFieldMapping("WorkOrderToolEntity", "WOPK", "WOPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 1);
-			this.AddElementFieldMapping("WorkOrderToolEntity", "RecordType", "RecordType", false, "SmallInt", 0, 5, 0, false, "", null, typeof(System.Int16), 2);
-			this.AddElementFieldMapping("WorkOrderToolEntity", "ToolPK", "ToolPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 3);
+			this.AddElementFieldMapping("WorkOrderToolEntity", "PK", "PK", false, "Int", 0, 10, 0, true, "SCOPE_IDENTITY()", null, typeof(System.Int32), (int)WorkOrderToolFieldIndex.PK);
+			this.AddElementFieldMapping("WorkOrderToolEntity", "WOPK", "WOPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)WorkOrderToolFieldIndex.WOPK);
+			this.AddElementFieldMapping("WorkOrderToolEntity", "RecordType", "RecordType", false, "SmallInt", 0, 5, 0, false, "", null, typeof(System.Int16), (int)WorkOrderToolFieldIndex.RecordType);
+			this.AddElementFieldMapping("WorkOrderToolEntity", "ToolPK", "ToolPK", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)WorkOrderToolFieldIndex.ToolPK);
 			// String fields carry their VarChar length and leave precision at 0. Numeric fields do
 			// the reverse, for example Int with precision 10 and SmallInt with precision 5.
-			this.AddElementFieldMapping("WorkOrderToolEntity", "ToolID", "ToolID", false, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 4);
+			this.AddElementFieldMapping("WorkOrderToolEntity", "ToolID", "ToolID", false, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)WorkOrderToolFieldIndex.ToolID);
 			// From here on, the nullable columns map to values that may come back as null.
 			// QuantityEstimated and RowVersionDate are the exceptions and are not nullable.
-			this.AddElementFieldMapping("WorkOrderToolEntity", "ToolName", "ToolName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 5);
-			this.AddElementFieldMapping("WorkOrderToolEntity", "LocationPK", "LocationPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 6);
-			this.AddElementFieldMapping("WorkOrderToolEntity", "LocationID", "LocationID", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 7);
-			this.AddElementFieldMapping("WorkOrderToolEntity", "LocationName", "LocationName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), 8);
-			this.AddElementFieldMapping("WorkOrderToolEntity", "QuantityEstimated", "QuantityEstimated", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 9);
-			this.AddElementFieldMapping("WorkOrderToolEntity", "RowVersionIPAddress", "RowVersionIPAddress", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), 10);
-			this.AddElementFieldMapping("WorkOrderToolEntity", "RowVersionUserPK", "RowVersionUserPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), 11);
-			this.AddElementFieldMapping("WorkOrderToolEntity", "RowVersionInitials", "RowVersionInitials", true, "VarChar", 5, 0, 0, false, "", null, typeof(System.String), 12);
+			this.AddElementFieldMapping("WorkOrderToolEntity", "ToolName", "ToolName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)WorkOrderToolFieldIndex.ToolName);
+			this.AddElementFieldMapping("WorkOrderToolEntity", "LocationPK", "LocationPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)WorkOrderToolFieldIndex.LocationPK);
+			this.AddElementFieldMapping("WorkOrderToolEntity", "LocationID", "LocationID", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)WorkOrderToolFieldIndex.LocationID);
+			this.AddElementFieldMapping("WorkOrderToolEntity", "LocationName", "LocationName", true, "VarChar", 50, 0, 0, false, "", null, typeof(System.String), (int)WorkOrderToolFieldIndex.LocationName);
+			this.AddElementFieldMapping("WorkOrderToolEntity", "QuantityEstimated", "QuantityEstimated", false, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)WorkOrderToolFieldIndex.QuantityEstimated);
+			this.AddElementFieldMapping("WorkOrderToolEntity", "RowVersionIPAddress", "RowVersionIPAddress", true, "VarChar", 25, 0, 0, false, "", null, typeof(System.String), (int)WorkOrderToolFieldIndex.RowVersionIPAddress);
+			this.AddElementFieldMapping("WorkOrderToolEntity", "RowVersionUserPK", "RowVersionUserPK", true, "Int", 0, 10, 0, false, "", null, typeof(System.Int32), (int)WorkOrderToolFieldIndex.RowVersionUserPK);
+			this.AddElementFieldMapping("WorkOrderToolEntity", "RowVersionInitials", "RowVersionInitials", true, "VarChar", 5, 0, 0, false, "", null, typeof(System.String), (int)WorkOrderToolFieldIndex.RowVersionInitials);
 			// RowVersionDate is a non-nullable DateTime column, so an insert must supply a value
 			// for it.
-			this.AddElementFieldMapping("WorkOrderToolEntity", "RowVersionDate", "RowVersionDate", false, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), 13);
+			this.AddElementFieldMapping("WorkOrderToolEntity", "RowVersionDate", "RowVersionDate", false, "DateTime", 0, 0, 0, false, "", null, typeof(System.DateTime), (int)WorkOrderToolFieldIndex.RowVersionDate);
 		}
 
 	}

@@ -11,7 +11,7 @@ namespace RalroRel.API.DataAccess.EntityDB.DatabaseSpecific
 		{
 		    // Registers the Asset table of the dbo schema in the entCustomer catalog. The final
 		    // argument is the field count, and it must equal the number of field mappings below:
-		    // lines 17 to 243 add 227 fields, matching 227. Adding or removing a column means
+		    // the calls from PK to FormName add 227 fields, matching 227. Adding or removing a column means
 		    // changing this number in step, or the field slots will not line up.
 		    base.AddElementMapping("AssetEntity", @"entCustomer", @"dbo", "Asset", 227);
 			// The primary key is the only identity field in this entity. The true flag marks it as

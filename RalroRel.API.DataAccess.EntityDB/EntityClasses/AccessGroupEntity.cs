@@ -318,12 +318,12 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		/// <returns>Ready to use IPredicateExpression</returns>
 		public IPredicateExpression ConstructFilterForUCID()
 		{
-			IPredicateExpression _filter = new PredicateExpression();
+			IPredicateExpression filter = new PredicateExpression();
 	
 			// Filters on the current, possibly unsaved, value of ID, so it can check uniqueness of
 			// an ID before the entity is saved.
-			_filter.Add(AccessGroupFields.ID == (this.Fields[(int)AccessGroupFieldIndex.ID].CurrentValue));
-			return _filter;
+			filter.Add(AccessGroupFields.ID == (this.Fields[(int)AccessGroupFieldIndex.ID].CurrentValue));
+			return filter;
 		}
 
 		protected override List<IEntityRelation> GetAllRelations()
@@ -614,7 +614,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// Indexing [0] relies on GetRelationsForField returning exactly one relation for this
 			// name; an unknown name returns an empty collection and would throw here.
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection<AccessGroupActionsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(AccessGroupActionsEntityFactory))), (IEntityRelation)GetRelationsForField("AccessGroupActions")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.AccessGroupEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.AccessGroupActionsEntity, 0, null, null, null, null, "AccessGroupActions", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection<AccessGroupActionsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(AccessGroupActionsEntityFactory))), (IEntityRelation)GetRelationsForField("AccessGroupActions")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.AccessGroupEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.AccessGroupActionsEntity, 0, null, null, null, null, "AccessGroupActions", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		
 		/// <summary>Returns a PrefetchPathElement implementation which will instruct the fetch routine to prefetch the related entities which are
@@ -622,7 +622,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		/// <returns>Ready to use IPrefetchPathElement implementation.</returns>
 		public static IPrefetchPathElement2 PrefetchPathAccessibleRepairCenters
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection<AccessGroupRepairCenterEntity>(EntityFactoryCache2.GetEntityFactory(typeof(AccessGroupRepairCenterEntityFactory))), (IEntityRelation)GetRelationsForField("AccessibleRepairCenters")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.AccessGroupEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.AccessGroupRepairCenterEntity, 0, null, null, null, null, "AccessibleRepairCenters", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection<AccessGroupRepairCenterEntity>(EntityFactoryCache2.GetEntityFactory(typeof(AccessGroupRepairCenterEntityFactory))), (IEntityRelation)GetRelationsForField("AccessibleRepairCenters")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.AccessGroupEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.AccessGroupRepairCenterEntity, 0, null, null, null, null, "AccessibleRepairCenters", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		
 		/// <summary>Returns a PrefetchPathElement implementation which will instruct the fetch routine to prefetch the related entities which are
@@ -630,7 +630,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		/// <returns>Ready to use IPrefetchPathElement implementation.</returns>
 		public static IPrefetchPathElement2 PrefetchPathMember
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection<MemberEntity>(EntityFactoryCache2.GetEntityFactory(typeof(MemberEntityFactory))), (IEntityRelation)GetRelationsForField("Member")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.AccessGroupEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.MemberEntity, 0, null, null, null, null, "Member", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection<MemberEntity>(EntityFactoryCache2.GetEntityFactory(typeof(MemberEntityFactory))), (IEntityRelation)GetRelationsForField("Member")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.AccessGroupEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.MemberEntity, 0, null, null, null, null, "Member", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		
 		/// <summary>Returns a PrefetchPathElement implementation which will instruct the fetch routine to prefetch the related entity

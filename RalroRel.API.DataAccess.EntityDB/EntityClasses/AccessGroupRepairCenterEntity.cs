@@ -194,11 +194,11 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// This entity declares no custom one-way relations, so the count stays zero and the
 			// null case always defers to the base check.
-			int numberOfCustomRelations = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
-					return (numberOfCustomRelations > 0) || base.CheckOneWayRelations(null);
+					return (numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null);
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}

@@ -469,7 +469,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// This is a one-to-many path from ActionsEntity to AccessGroupActionsEntity, built on
 			// the single relation registered for "AccessGroupActions".
-			get	{ return new PrefetchPathElement2(new EntityCollection<AccessGroupActionsEntity>((IEntityFactory2) EntityFactoryCache2.GetEntityFactory(typeof(AccessGroupActionsEntityFactory))), (IEntityRelation)GetRelationsForField("AccessGroupActions")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.ActionsEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.AccessGroupActionsEntity, 0, null, null, null, null, "AccessGroupActions", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection<AccessGroupActionsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(AccessGroupActionsEntityFactory))), (IEntityRelation)GetRelationsForField("AccessGroupActions")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.ActionsEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.AccessGroupActionsEntity, 0, null, null, null, null, "AccessGroupActions", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		// __LLBLGENPRO_USER_CODE_REGION_START PrefetchPathCustom
@@ -590,7 +590,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// This entity is not part of any inheritance hierarchy, so no type discriminator field
 			// is checked when materializing.
-			get	{ return (SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType)InheritanceHierarchyType.None;}
+			get	{ return InheritanceHierarchyType.None;}
 		}
 
 		/// <summary>Returns true if this instance is a subtype in an TargetPerEntityHierarchy inheritance hierarchy, false otherwise</summary>

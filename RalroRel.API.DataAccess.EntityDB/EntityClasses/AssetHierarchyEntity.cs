@@ -117,8 +117,8 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		/// </summary>
 		protected override void PerformDesyncSetupFKFieldChange(int fieldIndex)
 		{
-			AssetHierarchyFieldIndex fkValue = (AssetHierarchyFieldIndex)fieldIndex;
-			switch(fkValue)
+			AssetHierarchyFieldIndex fieldIndexEnum = (AssetHierarchyFieldIndex)fieldIndex;
+			switch(fieldIndexEnum)
 			{
 				case AssetHierarchyFieldIndex.AssetPK:
 					DesetupSyncAsset(true, false);

@@ -167,13 +167,13 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		/// <returns>true if OneWay actions have to be executed, otherwise false</returns>
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int activeRelationsCount = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
 					// This entity has no one-way relations, so the count stays zero and the answer
 					// for a null name comes from the base.
-					return ((activeRelationsCount >0) || base.CheckOneWayRelations(null));
+					return ((numberOfOneWayRelations >0) || base.CheckOneWayRelations(null));
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}

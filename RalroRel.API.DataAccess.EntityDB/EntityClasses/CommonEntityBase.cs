@@ -59,7 +59,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 			{
 				// The factory comes from EntityFactoryCache2 and is looked up by TFactory, so
 				// TFactory must be a factory type known to that cache.
-				destination = new EntityCollection<T>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(TFactory)));
+				destination = new EntityCollection<T>(EntityFactoryCache2.GetEntityFactory(typeof(TFactory)));
 				// A many-to-many collection is only flagged IsForMN and never gets a containing
 				// entity, even when setContainingEntityInfo is true.
 				if(forMN)

@@ -494,7 +494,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 
 			if(this.Fields.State == EntityState.New)
 			{
-				((IEntityFieldsCore)this.Fields).ForcedValueWrite(3, (object)"CR");
+				((IEntityFieldsCore)this.Fields).ForcedValueWrite((int)CraftFieldIndex.Type, (object)"CR");
 			}
 
 			// __LLBLGENPRO_USER_CODE_REGION_START InitClassEmpty

@@ -196,11 +196,11 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// This type has no one-way relations, so this count is always zero. The result for
 			// null is therefore whatever the base returns.
-			int numberOfFilledOneWayRelations = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
-					return (numberOfFilledOneWayRelations>0)||base.CheckOneWayRelations(null);
+					return (numberOfOneWayRelations>0)||base.CheckOneWayRelations(null);
 			}
 			
 			// Every named property is decided by the base class.

@@ -624,7 +624,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 
 		#endregion
 
-		#region IEntity2 Membercollection related property specific methods
+		#region IEntity2 Member collection related property specific methods
 
 		/// <summary>
 		/// Gets the members for the next queue to process.
@@ -679,7 +679,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		}
 		#endregion
 
-		#region IEntity2 Relatedata Specific methods
+		#region IEntity2 Related data Specific methods
 
 		/// <summary>
 		/// Gets all related data objects, by name. Used by entity fetch.

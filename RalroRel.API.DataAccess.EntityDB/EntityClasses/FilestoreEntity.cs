@@ -124,13 +124,13 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		/// <remarks>If false is returned, inspect all properties of this object of type EntityCollection and IEntity whose name is prefixed with 'Prefetch' to determine which related data objects have already been loaded and which haven't.</remarks>
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfRelations = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
 					// No relations are declared, so for a null name the answer rests on the base
 					// class check alone.
-					return ((numberOfRelations > 0) || base.CheckOneWayRelations(null));
+					return ((numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null));
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}
@@ -400,64 +400,64 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 			// Reordering the fields without updating these indexes silently maps properties to the
 			// wrong columns. Passing true yields a type default when the field is null, so the
 			// cast to a non-nullable type does not fail.
-			get { return (System.Int32)GetValue(0, true); }
-			set	{ SetValue(0, value);}
+			get { return (System.Int32)GetValue((int)FilestoreFieldIndex.GlobalPK, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.GlobalPK, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the GlobalID property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.String GlobalID
 		{
-			get { return (System.String)GetValue(1, true); }
-			set	{ SetValue(1, value);}
+			get { return (System.String)GetValue((int)FilestoreFieldIndex.GlobalID, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.GlobalID, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the GlobalName property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.String GlobalName
 		{
-			get { return (System.String)GetValue(2, true); }
-			set	{ SetValue(2, value);}
+			get { return (System.String)GetValue((int)FilestoreFieldIndex.GlobalName, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.GlobalName, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the ParentPK property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.Int32 ParentPK
 		{
-			get { return (System.Int32)GetValue(3, true); }
-			set	{ SetValue(3, value);}
+			get { return (System.Int32)GetValue((int)FilestoreFieldIndex.ParentPK, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.ParentPK, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the ParentID property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.String ParentID
 		{
-			get { return (System.String)GetValue(4, true); }
-			set	{ SetValue(4, value);}
+			get { return (System.String)GetValue((int)FilestoreFieldIndex.ParentID, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.ParentID, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the Tablename property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.String Tablename
 		{
-			get { return (System.String)GetValue(5, true); }
-			set	{ SetValue(5, value);}
+			get { return (System.String)GetValue((int)FilestoreFieldIndex.Tablename, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.Tablename, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the OriginalFilename property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.String OriginalFilename
 		{
-			get { return (System.String)GetValue(6, true); }
-			set	{ SetValue(6, value);}
+			get { return (System.String)GetValue((int)FilestoreFieldIndex.OriginalFilename, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.OriginalFilename, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the FilenameOnDisk property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.String FilenameOnDisk
 		{
-			get { return (System.String)GetValue(7, true); }
-			set	{ SetValue(7, value);}
+			get { return (System.String)GetValue((int)FilestoreFieldIndex.FilenameOnDisk, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.FilenameOnDisk, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the Type property</summary>
@@ -465,8 +465,8 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		public virtual System.Int32 Type
 		{
 			// Type is an integer code; the meaning of each value is not defined in this class.
-			get { return (System.Int32)GetValue(8, true); }
-			set	{ SetValue(8, value);}
+			get { return (System.Int32)GetValue((int)FilestoreFieldIndex.Type, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.Type, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the Version property</summary>
@@ -474,72 +474,72 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		public virtual System.Decimal Version
 		{
 			// Version is stored as a decimal, not an integer.
-			get { return (System.Decimal)GetValue(9, true); }
-			set	{ SetValue(9, value);}
+			get { return (System.Decimal)GetValue((int)FilestoreFieldIndex.Version, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.Version, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the Category property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.String Category
 		{
-			get { return (System.String)GetValue(10, true); }
-			set	{ SetValue(10, value);}
+			get { return (System.String)GetValue((int)FilestoreFieldIndex.Category, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.Category, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the ContactPK property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.Int32 ContactPK
 		{
-			get { return (System.Int32)GetValue(11, true); }
-			set	{ SetValue(11, value);}
+			get { return (System.Int32)GetValue((int)FilestoreFieldIndex.ContactPK, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.ContactPK, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the ContactID property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.String ContactID
 		{
-			get { return (System.String)GetValue(12, true); }
-			set	{ SetValue(12, value);}
+			get { return (System.String)GetValue((int)FilestoreFieldIndex.ContactID, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.ContactID, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the ContactName property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.String ContactName
 		{
-			get { return (System.String)GetValue(13, true); }
-			set	{ SetValue(13, value);}
+			get { return (System.String)GetValue((int)FilestoreFieldIndex.ContactName, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.ContactName, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the Title property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.String Title
 		{
-			get { return (System.String)GetValue(14, true); }
-			set	{ SetValue(14, value);}
+			get { return (System.String)GetValue((int)FilestoreFieldIndex.Title, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.Title, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the Description property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.String Description
 		{
-			get { return (System.String)GetValue(15, true); }
-			set	{ SetValue(15, value);}
+			get { return (System.String)GetValue((int)FilestoreFieldIndex.Description, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.Description, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the RelatedPK property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.Int32 RelatedPK
 		{
-			get { return (System.Int32)GetValue(16, true); }
-			set	{ SetValue(16, value);}
+			get { return (System.Int32)GetValue((int)FilestoreFieldIndex.RelatedPK, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.RelatedPK, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the RelatedID property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.String RelatedID
 		{
-			get { return (System.String)GetValue(17, true); }
-			set	{ SetValue(17, value);}
+			get { return (System.String)GetValue((int)FilestoreFieldIndex.RelatedID, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.RelatedID, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the RowVersionUserPK property</summary>
@@ -548,24 +548,24 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// This is the only getter that passes false, so a null field stays null in the
 			// Nullable result instead of turning into a default number.
-			get { return (System.Nullable<System.Int32>)GetValue(18, false); }
-			set	{ SetValue(18, value);}
+			get { return (System.Nullable<System.Int32>)GetValue((int)FilestoreFieldIndex.RowVersionUserPK, false); }
+			set	{ SetValue((int)FilestoreFieldIndex.RowVersionUserPK, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the RowVersionInitials property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.String RowVersionInitials
 		{
-			get { return (System.String)GetValue(19, true); }
-			set	{ SetValue(19, value);}
+			get { return (System.String)GetValue((int)FilestoreFieldIndex.RowVersionInitials, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.RowVersionInitials, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the RowVersionAction property</summary>
 		/// <remarks>This property doesn't have a backing field, it's just a wrapper around the fields collection of the entity to hide the generic specification</remarks>
 		public virtual System.String RowVersionAction
 		{
-			get { return (System.String)GetValue(20, true); }
-			set	{ SetValue(20, value);}
+			get { return (System.String)GetValue((int)FilestoreFieldIndex.RowVersionAction, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.RowVersionAction, value);}
 		}
 		
 		/// <summary> Gets / sets the value of the RowVersionDate property</summary>
@@ -574,8 +574,8 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// Like the other non-nullable getters, this one returns a default date instead of
 			// throwing when the field is null.
-			get { return (System.DateTime)GetValue(21, true); }
-			set	{ SetValue(21, value);}
+			get { return (System.DateTime)GetValue((int)FilestoreFieldIndex.RowVersionDate, true); }
+			set	{ SetValue((int)FilestoreFieldIndex.RowVersionDate, value);}
 		}
 
 		/// <summary>Returns the hierarchy type of this entity, ie if this entity is a subtype, a super type or both (or none).</summary>
@@ -597,7 +597,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		[System.Xml.Serialization.XmlIgnore]
 		protected override System.Int32 LLBLGenProEntityTypeValue
 		{
-			get { return 23; }
+			get { return (int)RalroRel.API.DataAccess.EntityDB.EntityType.FilestoreEntity; }
 		}
 
 #endregion

@@ -323,7 +323,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		}
 		#endregion
 
-		#region Codee
+		#region Sync methods for only-one entities
 
 		private void DesetupSyncLookupTable_(bool signalRelatedEntity, bool resetFKFields)
 		{

@@ -502,7 +502,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 				// New members get "~" forced into field index 3 without going through validation
 				// or change tracking; entities already fetched or built from supplied fields keep
 				// their stored value.
-				this.Fields.ForcedValueWrite(3, "~");
+				this.Fields.ForcedValueWrite((int)MemberFieldIndex.Type, "~");
 			}
 		}
 		#endregion

@@ -294,7 +294,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 			IPredicateExpression filter = new PredicateExpression();
 			// The value is read by field position 1 and compared with PartFields.ID. If the field
 			// order changes, a different field's value would be used in this filter.
-			filter.Add(PartFields.ID == this.Fields.GetCurrentValue(1));
+			filter.Add(PartFields.ID == this.Fields.GetCurrentValue((int)PartFieldIndex.ID));
 
 			//__LLBLGENPRO_USER_CODE_REGION_START ConstructFilterForUCID
 			//__LLBLGENPRO_USER_CODE_REGION_END

@@ -140,10 +140,10 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
 			// With zero set properties, the null case gives the same result as the base class.
-			const int numberOfSetProperties = 0;
+			const int numberOfOneWayRelations = 0;
 			switch(propertyName) {
 				case null:
-					return ((numberOfSetProperties > 0) || base.CheckOneWayRelations(null));
+					return ((numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null));
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}
@@ -246,7 +246,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// The factory comes from the shared cache, so every entity of this type gets the same
 			// factory instance.
-			return (IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(PartTransactionEntityFactory));
+			return EntityFactoryCache2.GetEntityFactory(typeof(PartTransactionEntityFactory));
 		}
 
 		/// <summary>Creates the dictionary needed for the (re) population of the entity.</summary>
@@ -555,7 +555,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// This value identifies the entity to the runtime and must match the
 			// PartTransactionEntity member of EntityType.
-			get {return (int)((RalroRel.API.DataAccess.EntityDB.EntityType)RalroRel.API.DataAccess.EntityDB.EntityType.PartTransactionEntity); }
+			get {return (int)RalroRel.API.DataAccess.EntityDB.EntityType.PartTransactionEntity; }
 		}
 	}
 }

@@ -207,13 +207,13 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// Nothing increments this counter, so a null property name yields whatever the base
 			// reports.
-			int numberOfEntitiesDirty = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
 					// A null property name asks about every relation; a specific name is passed
 					// straight to the base.
-					return ((numberOfEntitiesDirty > 0) || base.CheckOneWayRelations(null));
+					return ((numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null));
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}

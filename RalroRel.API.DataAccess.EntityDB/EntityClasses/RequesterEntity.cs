@@ -246,11 +246,11 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// This is a fixed count of Supervisor and RepairCenter, the two one-way relations
 			// below. With a null name the result is always true, so the base is never consulted.
-			int numberOfOneWayRelationsWithCascadeDelete = 2;
+			int numberOfOneWayRelations = 2;
 			switch(propertyName)
 			{
 				case null:
-					return (numberOfOneWayRelationsWithCascadeDelete > 0) || base.CheckOneWayRelations(null);
+					return (numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null);
 				// Supervisor and RepairCenter have no opposite navigator; this matches the empty
 				// related-field name passed for them in DesetupSync and
 				// SetSingleRelatedEntityNavigator.
@@ -680,7 +680,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 				// changed through the normal setter; entities built from existing fields or
 				// fetched keep their stored value. Every constructor runs this after the base
 				// constructor, so the base fields already exist here.
-				this.Fields.ForcedValueWrite(3, (System.Object)"REQ");
+				this.Fields.ForcedValueWrite((int)RequesterFieldIndex.Type, (System.Object)"REQ");
 			}
 
 		}

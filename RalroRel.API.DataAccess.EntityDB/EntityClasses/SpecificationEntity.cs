@@ -462,14 +462,14 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		/// <returns>Ready to use IPrefetchPathElement2 implementation.</returns>
 		public static IPrefetchPathElement2 PrefetchPathAssetSpecification
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new RalroRel.API.DataAccess.EntityDB.HelperClasses.EntityCollection<AssetSpecificationEntity>(EntityFactoryCache2.GetEntityFactory(typeof(AssetSpecificationEntityFactory))), (IEntityRelation)GetRelationsForField("AssetSpecification")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.SpecificationEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.AssetSpecificationEntity, 0, null, null, null, null, "AssetSpecification", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new RalroRel.API.DataAccess.EntityDB.HelperClasses.EntityCollection<AssetSpecificationEntity>(EntityFactoryCache2.GetEntityFactory(typeof(AssetSpecificationEntityFactory))), (IEntityRelation)GetRelationsForField("AssetSpecification")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.SpecificationEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.AssetSpecificationEntity, 0, null, null, null, null, "AssetSpecification", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'ClassificationSpecification' for this entity.</summary>
 		/// <returns>Ready to use IPrefetchPathElement2 implementation.</returns>
 		public static IPrefetchPathElement2 PrefetchPathClassificationSpecification
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new RalroRel.API.DataAccess.EntityDB.HelperClasses.EntityCollection<ClassificationSpecificationEntity>(EntityFactoryCache2.GetEntityFactory(typeof(ClassificationSpecificationEntityFactory))), (IEntityRelation)GetRelationsForField("ClassificationSpecification")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.SpecificationEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.ClassificationSpecificationEntity, 0, null, null, null, null, "ClassificationSpecification", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new RalroRel.API.DataAccess.EntityDB.HelperClasses.EntityCollection<ClassificationSpecificationEntity>(EntityFactoryCache2.GetEntityFactory(typeof(ClassificationSpecificationEntityFactory))), (IEntityRelation)GetRelationsForField("ClassificationSpecification")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.SpecificationEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.ClassificationSpecificationEntity, 0, null, null, null, null, "ClassificationSpecification", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Gets or sets the PK field. </summary>

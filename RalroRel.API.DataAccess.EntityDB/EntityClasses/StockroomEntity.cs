@@ -387,7 +387,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 			base.CreateMemberEntityCollectionsQueue(collectionsQueue, requiredQueue);
 			// One flag is read from requiredQueue for each collection, after the base has read its
 			// own. A false flag queues null, so _repairCenters stays unset.
-			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<RepairCenterEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(RepairCenterEntityFactory))) : null);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<RepairCenterEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RepairCenterEntityFactory))) : null);
 		}
 		/// <summary>Gets the data of this entity that is related to the entity passed which types are in the same inheritance hierarchy. Is only successful if the passed in entity is either a supertype of subtype of this entity or equal to this entity. Used by DataAccessAdapter.RefetchEntity.</summary>
 		/// <returns>Dictionary with as key the name of the field/property and as value the value to set to the field/property.</returns>
@@ -523,7 +523,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 			// when normal setting would be refused.
 			if(((IEntityFieldsCore)this.Fields).State==EntityState.New)
 			{
-				((IEntityFieldsCore)this.Fields).ForcedValueWrite(3, "SR");
+				((IEntityFieldsCore)this.Fields).ForcedValueWrite((int)StockroomFieldIndex.Type, "SR");
 			}
 		}
 		#region Class Property Declarations

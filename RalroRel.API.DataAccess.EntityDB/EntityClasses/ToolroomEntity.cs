@@ -8,7 +8,6 @@ using RalroRel.API.DataAccess.EntityDB.FactoryClasses;
 using RalroRel.API.DataAccess.EntityDB.HelperClasses;
 using RalroRel.API.DataAccess.EntityDB.RelationClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using ORMSP = SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 {
@@ -150,14 +149,14 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		/// <summary>Gets the relations which exist for the field indicated and which point to other entities. </summary>
 		/// <param name="fieldName">the name of the field for which the relations should be fetched.</param>
 		/// <returns>IEntityRelation objects which point away from this entity for the passed in field.</returns>
-		protected override ORMSP.RelationCollection GetRelationsForFieldOfType(string fieldName)
+		protected override RelationCollection GetRelationsForFieldOfType(string fieldName)
 		{
 			return ToolroomEntity.GetRelationsForField(fieldName);
 		}
 
-		internal static ORMSP.RelationCollection GetRelationsForField(string fieldName)
+		internal static RelationCollection GetRelationsForField(string fieldName)
 		{
-			ORMSP.RelationCollection relations = new ORMSP.RelationCollection();
+			RelationCollection relations = new RelationCollection();
 	
 			switch(fieldName)
 			{
@@ -329,10 +328,10 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		/// <returns>A predicate expression which can be used to filter on the value of this entity's fields</returns>
 		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoRepairCenters()
 		{
-			ORMSP.IRelationPredicateBucket bucket = new ORMSP.RelationPredicateBucket();
+			IRelationPredicateBucket bucket = new RelationPredicateBucket();
 			// Compares RepairCenter.ToolRoomPK with this toolroom's PK. On a new, unsaved entity
 			// the PK may not be set yet, so the filter matches nothing useful until a save.
-			bucket.PredicateExpression.Add(new ORMSP.FieldCompareValuePredicate(RepairCenterFields.ToolRoomPK, null, ORMSP.ComparisonOperator.Equal, this.PK));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RepairCenterFields.ToolRoomPK, null, ComparisonOperator.Equal, this.PK));
 			return bucket;
 		}
 
@@ -342,7 +341,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		/// <returns>
 		/// A new IEntityFactory2 object which supports inheritance
 		/// </returns>
-		protected override ORMSP.IEntityFactory2 CreateEntityFactory()
+		protected override IEntityFactory2 CreateEntityFactory()
 		{
 			return EntityFactoryCache2.GetEntityFactory(typeof(ToolroomEntityFactory));
 		}
@@ -350,7 +349,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		#region Custom Entity/Entity Collection behaviors
 		/// <summary>Adds the member entity collections of this instance which have their own entity collections to the queue specified</summary>
 		/// <param name="collectionsQueue">Queue to add the entity collections to.</param>
-		protected override void AddToMemberEntityCollectionsQueue(System.Collections.Generic.Queue<ORMSP.IEntityCollection2> collectionsQueue)
+		protected override void AddToMemberEntityCollectionsQueue(System.Collections.Generic.Queue<IEntityCollection2> collectionsQueue)
 		{
 			base.AddToMemberEntityCollectionsQueue(collectionsQueue);
 			// The base enqueues first and this class enqueues after it, so
@@ -361,7 +360,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		
 		/// <summary>Gets from the queue specified the member entity collections with their own entity collections</summary>
 		/// <param name="collectionsQueue">Queue to get the entity collections from.</param>
-		protected override void GetFromMemberEntityCollectionsQueue(System.Collections.Generic.Queue<ORMSP.IEntityCollection2> collectionsQueue)
+		protected override void GetFromMemberEntityCollectionsQueue(System.Collections.Generic.Queue<IEntityCollection2> collectionsQueue)
 		{
 			base.GetFromMemberEntityCollectionsQueue(collectionsQueue);
 			// The cast assumes that the slot at this position was filled by
@@ -382,7 +381,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		/// <summary>Creates a queue of the member entity collections which can have their own entity collections</summary>
 		/// <param name="collectionsQueue">Queue to fill with the entity collections which can have their own entity collections</param>
 		/// <param name="requiredQueue">queue with bool indicating if that particular member collection was required</param>
-		protected override void CreateMemberEntityCollectionsQueue(System.Collections.Generic.Queue<ORMSP.IEntityCollection2> collectionsQueue, System.Collections.Generic.Queue<bool> requiredQueue)
+		protected override void CreateMemberEntityCollectionsQueue(System.Collections.Generic.Queue<IEntityCollection2> collectionsQueue, System.Collections.Generic.Queue<bool> requiredQueue)
 		{
 			base.CreateMemberEntityCollectionsQueue(collectionsQueue, requiredQueue);
 			// Dequeues exactly one flag per member collection, in the same order the base class
@@ -440,7 +439,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 				// the value the single-table hierarchy uses to recognize a toolroom row.
 				// ForcedValueWrite sets it without the normal validation and change checks, so the
 				// value is in place before any save.
-				this.Fields.ForcedValueWrite(3, "TM");
+				this.Fields.ForcedValueWrite((int)ToolroomFieldIndex.Type, "TM");
 			}
 		}
 
@@ -498,7 +497,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		public virtual EntityCollection<RepairCenterEntity> RepairCenters { get { return GetOrCreateEntityCollection<RepairCenterEntity, RepairCenterEntityFactory>("Toolroom", true, false, ref _repairCenters); } }	
 
 		/// <summary> Indicates which type of inheritance is used for this entity</summary>
-		protected override ORMSP.InheritanceHierarchyType LLBLGenProIsInHierarchyOfType { get { return ORMSP.InheritanceHierarchyType.TargetPerEntityHierarchy;} }
+		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType { get { return InheritanceHierarchyType.TargetPerEntityHierarchy;} }
 
 		// __LLBLGENPRO_USER_CODE_REGION_START CustomProperties
 		// __LLBLGENPRO_USER_CODE_REGION_END

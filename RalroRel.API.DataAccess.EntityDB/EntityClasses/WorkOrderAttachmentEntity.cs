@@ -184,11 +184,11 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses {
 		/// <returns>true if the relation is possible, otherwise false</returns>
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int relationsWithPropertyName=0;
+			int numberOfOneWayRelations=0;
 			switch(propertyName)
 			{
 				case null:
-					return relationsWithPropertyName > 0 || base.CheckOneWayRelations(null);
+					return numberOfOneWayRelations > 0 || base.CheckOneWayRelations(null);
 			}
 			return base.CheckOneWayRelations(propertyName);
 		}
@@ -247,7 +247,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses {
 		{
 			// Must stay equal to the value passed to the PrefetchPathElement2 built in
 			// PrefetchPathWorkOrder.
-			get {return 44;}
+			get {return (int)RalroRel.API.DataAccess.EntityDB.EntityType.WorkOrderAttachmentEntity;}
 		}
 
 		/// <summary>Gets all related data objects, stored in instance variables. Properties of this entity which represent the one side of a relation where there is actually data
@@ -475,7 +475,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses {
 				// Index [0] relies on GetRelationsForField("WorkOrder") adding exactly one
 				// relation. 44 must equal LLBLGenProEntityTypeValue. ManyToOne: many attachments
 				// can share one work order.
-				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(WorkOrderEntityFactory))), (IEntityRelation)GetRelationsForField("WorkOrder")[0], 44, 42, 0, null, null, null, null, "WorkOrder", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(WorkOrderEntityFactory))), (IEntityRelation)GetRelationsForField("WorkOrder")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.WorkOrderAttachmentEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.WorkOrderEntity, 0, null, null, null, null, "WorkOrder", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

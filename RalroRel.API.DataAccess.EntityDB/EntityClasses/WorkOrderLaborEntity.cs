@@ -397,8 +397,8 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses {
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
 			// There are no member collections, so the result depends only on the base class.
-			bool fkFieldsModified = false;
-			return fkFieldsModified || base.HasPopulatedMemberEntityCollections();
+			bool toReturn = false;
+			return toReturn || base.HasPopulatedMemberEntityCollections();
 		}
 
 		/// <summary> Creates the list of IEntityCollections to queue.</summary>

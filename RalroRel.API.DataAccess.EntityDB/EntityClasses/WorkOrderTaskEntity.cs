@@ -526,7 +526,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses {
 		///  for 'OrderDetails'. 
 		/// </summary>
 		/// <returns></returns>
-		public static IPrefetchPathElement2 PrefetchPathWorkOrder { get { return new PrefetchPathElement2((IEntityCollection2) new RalroRel.API.DataAccess.EntityDB.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(WorkOrderEntityFactory))), ((IEntityRelation)GetRelationsForField("WorkOrder")[0]), (int)RalroRel.API.DataAccess.EntityDB.EntityType.WorkOrderTaskEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.WorkOrderEntity, 0, null, null, null, null, "WorkOrder", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
+		public static IPrefetchPathElement2 PrefetchPathWorkOrder { get { return new PrefetchPathElement2(new RalroRel.API.DataAccess.EntityDB.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(WorkOrderEntityFactory))), ((IEntityRelation)GetRelationsForField("WorkOrder")[0]), (int)RalroRel.API.DataAccess.EntityDB.EntityType.WorkOrderTaskEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.WorkOrderEntity, 0, null, null, null, null, "WorkOrder", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
 
 		/// <summary> The Custom Properties (name-value pairs) for the EntityType this entity represents which are not targeted at a specific field. 
 		/// (see <see cref="FieldsCustomProperties"/>) for field custom properties. Mainly intended for code generation. 

@@ -196,13 +196,13 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		/// <returns>true if the relation is a one way relation, otherwise false</returns>
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			// This entity has no one-way relations of its own, so relationIndex stays 0 and the
+			// This entity has no one-way relations of its own, so numberOfOneWayRelations stays 0 and the
 			// answer comes from the base class.
-			int relationIndex = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
-					return(relationIndex > 0) || base.CheckOneWayRelations(null);
+					return(numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null);
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}
@@ -424,7 +424,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// "ToolCosts" is the name of the back-reference property on WorkOrderEntity. The int[]
 			// { 1 } lists WOPK as the foreign key field to reset when resetFKFields is true.
-			this.PerformDesetupSyncRelatedEntity( _workOrder, new PropertyChangedEventHandler( OnWorkOrderPropertyChanged ), "WorkOrder", RalroRel.API.DataAccess.EntityDB.RelationClasses.StaticWorkOrderToolRelations.WorkOrderEntityUsingWOPKStatic, true, signalRelatedEntity, "ToolCosts", resetFKFields, new int[] { 1 } );
+			this.PerformDesetupSyncRelatedEntity( _workOrder, new PropertyChangedEventHandler( OnWorkOrderPropertyChanged ), "WorkOrder", RalroRel.API.DataAccess.EntityDB.RelationClasses.StaticWorkOrderToolRelations.WorkOrderEntityUsingWOPKStatic, true, signalRelatedEntity, "ToolCosts", resetFKFields, new int[] { (int)WorkOrderToolFieldIndex.WOPK } );
 			// The field is cleared after the framework call, because that call still needs the old
 			// reference to detach its handlers.
 			_workOrder = null;
@@ -492,7 +492,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 			{
 				// 52 is this entity's type value and matches LLBLGenProEntityTypeValue. The
 				// relation is many-to-one, so each tool row prefetches at most one work order.
-				return new PrefetchPathElement2(new RalroRel.API.DataAccess.EntityDB.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(WorkOrderEntityFactory))),	(IEntityRelation)GetRelationsForField("WorkOrder")[0], 52, 42, 0, null, null, null, null, "WorkOrder", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new RalroRel.API.DataAccess.EntityDB.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(WorkOrderEntityFactory))),	(IEntityRelation)GetRelationsForField("WorkOrder")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.WorkOrderToolEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.WorkOrderEntity, 0, null, null, null, null, "WorkOrder", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -526,8 +526,8 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// The second argument makes null read as the type default, so an unset PK returns 0
 			// instead of throwing on the cast.
-			get { return (System.Int32)GetValue(0, true); }
-			set	{ SetValue(0, value); }
+			get { return (System.Int32)GetValue((int)WorkOrderToolFieldIndex.PK, true); }
+			set	{ SetValue((int)WorkOrderToolFieldIndex.PK, value); }
 		}
 
 		/// <summary> The WOPK property of the Entity WorkOrderTool</summary>
@@ -535,36 +535,36 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// A WOPK of 0 means the value has not been set or synced yet, not that it points to a
 			// work order with key 0.
-			get { return (System.Int32)GetValue(1, true); }
-			set	{ SetValue(1, value); }
+			get { return (System.Int32)GetValue((int)WorkOrderToolFieldIndex.WOPK, true); }
+			set	{ SetValue((int)WorkOrderToolFieldIndex.WOPK, value); }
 		}
 
 		/// <summary> The RecordType property of the Entity WorkOrderTool</summary>
 		public virtual System.Int16 RecordType
 		{
-			get { return (System.Int16)GetValue(2, true); }
-			set	{ SetValue(2, value); }
+			get { return (System.Int16)GetValue((int)WorkOrderToolFieldIndex.RecordType, true); }
+			set	{ SetValue((int)WorkOrderToolFieldIndex.RecordType, value); }
 		}
 
 		/// <summary> The ToolPK property of the Entity WorkOrderTool</summary>
 		public virtual System.Int32 ToolPK
 		{
-			get { return (System.Int32)GetValue(3, true); }
-			set	{ SetValue(3, value); }
+			get { return (System.Int32)GetValue((int)WorkOrderToolFieldIndex.ToolPK, true); }
+			set	{ SetValue((int)WorkOrderToolFieldIndex.ToolPK, value); }
 		}
 
 		/// <summary> The ToolID property of the Entity WorkOrderTool</summary>
 		public virtual System.String ToolID
 		{
-			get { return (System.String)GetValue(4, true); }
-			set	{ SetValue(4, value); }
+			get { return (System.String)GetValue((int)WorkOrderToolFieldIndex.ToolID, true); }
+			set	{ SetValue((int)WorkOrderToolFieldIndex.ToolID, value); }
 		}
 
 		/// <summary> The ToolName property of the Entity WorkOrderTool</summary>
 		public virtual System.String ToolName
 		{
-			get { return (System.String)GetValue(5, true); }
-			set	{ SetValue(5, value); }
+			get { return (System.String)GetValue((int)WorkOrderToolFieldIndex.ToolName, true); }
+			set	{ SetValue((int)WorkOrderToolFieldIndex.ToolName, value); }
 		}
 
 		/// <summary> The LocationPK property of the Entity WorkOrderTool</summary>
@@ -572,60 +572,60 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			// The false argument keeps a database null as null, which is why this property is
 			// nullable.
-			get { return (Nullable<System.Int32>)GetValue(6, false); }
-			set	{ SetValue(6, value); }
+			get { return (Nullable<System.Int32>)GetValue((int)WorkOrderToolFieldIndex.LocationPK, false); }
+			set	{ SetValue((int)WorkOrderToolFieldIndex.LocationPK, value); }
 		}
 
 		/// <summary> The LocationID property of the Entity WorkOrderTool</summary>
 		public virtual System.String LocationID
 		{
-			get { return (System.String)GetValue(7, true); }
-			set	{ SetValue(7, value); }
+			get { return (System.String)GetValue((int)WorkOrderToolFieldIndex.LocationID, true); }
+			set	{ SetValue((int)WorkOrderToolFieldIndex.LocationID, value); }
 		}
 
 		/// <summary> The LocationName property of the Entity WorkOrderTool</summary>
 		public virtual System.String LocationName
 		{
-			get { return (System.String)GetValue(8, true); }
-			set	{ SetValue(8, value); }
+			get { return (System.String)GetValue((int)WorkOrderToolFieldIndex.LocationName, true); }
+			set	{ SetValue((int)WorkOrderToolFieldIndex.LocationName, value); }
 		}
 
 		/// <summary> The QuantityEstimated property of the Entity WorkOrderTool</summary>
 		public virtual System.Int32 QuantityEstimated
 		{
 			// An unset quantity reads as 0, which cannot be told apart from an estimate of 0.
-			get { return (System.Int32)GetValue(9, true); }
-			set	{ SetValue(9, value); }
+			get { return (System.Int32)GetValue((int)WorkOrderToolFieldIndex.QuantityEstimated, true); }
+			set	{ SetValue((int)WorkOrderToolFieldIndex.QuantityEstimated, value); }
 		}
 
 		/// <summary> The RowVersionIPAddress property of the Entity WorkOrderTool</summary>
 		public virtual System.String RowVersionIPAddress
 		{
-			get { return (System.String)GetValue(10, true); }
-			set	{ SetValue(10, value); }
+			get { return (System.String)GetValue((int)WorkOrderToolFieldIndex.RowVersionIPAddress, true); }
+			set	{ SetValue((int)WorkOrderToolFieldIndex.RowVersionIPAddress, value); }
 		}
 
 		/// <summary> The RowVersionUserPK property of the Entity WorkOrderTool</summary>
 		public virtual Nullable<System.Int32> RowVersionUserPK
 		{
 			// Like LocationPK, a null here is kept as null instead of being turned into 0.
-			get { return (Nullable<System.Int32>)GetValue(11, false); }
-			set	{ SetValue(11, value); }
+			get { return (Nullable<System.Int32>)GetValue((int)WorkOrderToolFieldIndex.RowVersionUserPK, false); }
+			set	{ SetValue((int)WorkOrderToolFieldIndex.RowVersionUserPK, value); }
 		}
 
 		/// <summary> The RowVersionInitials property of the Entity WorkOrderTool</summary>
 		public virtual System.String RowVersionInitials
 		{
-			get { return (System.String)GetValue(12, true); }
-			set	{ SetValue(12, value); }
+			get { return (System.String)GetValue((int)WorkOrderToolFieldIndex.RowVersionInitials, true); }
+			set	{ SetValue((int)WorkOrderToolFieldIndex.RowVersionInitials, value); }
 		}
 
 		/// <summary> The RowVersionDate property of the Entity WorkOrderTool</summary>
 		public virtual System.DateTime RowVersionDate
 		{
 			// An unset date reads as DateTime.MinValue.
-			get { return (System.DateTime)GetValue(13, true); }
-			set	{ SetValue(13, value); }
+			get { return (System.DateTime)GetValue((int)WorkOrderToolFieldIndex.RowVersionDate, true); }
+			set	{ SetValue((int)WorkOrderToolFieldIndex.RowVersionDate, value); }
 		}
 
 		/// <summary> Gets / sets related entity of type 'WorkOrderEntity' which has to be set using a fetch action earlier. If no related entity
@@ -671,7 +671,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{ 
 			// Must match the entity type value used for prefetch paths and for
 			// GeneralEntityFactory.Create.
-			get { return 52; }
+			get { return (int)RalroRel.API.DataAccess.EntityDB.EntityType.WorkOrderToolEntity; }
 		}
 
 		#endregion

@@ -21,7 +21,7 @@ namespace RalroRel.API.DataAccess.EntityDB.FactoryClasses
 		{
 			// The fields come from the caller. A null fields object falls back to fields created
 			// by the entity itself.
-			return (IEntity2)new RalroRel.API.DataAccess.EntityDB.EntityClasses.AccessGroupActionsEntity(fields);
+			return new RalroRel.API.DataAccess.EntityDB.EntityClasses.AccessGroupActionsEntity(fields);
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace RalroRel.API.DataAccess.EntityDB.FactoryClasses
 		{
 			// The fields come from the caller and are not validated here. A null fields object
 			// makes the entity build its own fields.
-			return (IEntity2)new RalroRel.API.DataAccess.EntityDB.EntityClasses.AccessGroupEntity(fields);
+			return new RalroRel.API.DataAccess.EntityDB.EntityClasses.AccessGroupEntity(fields);
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace RalroRel.API.DataAccess.EntityDB.FactoryClasses
 		{
 			// The fields are passed straight to the entity constructor. The false argument to the
 			// base constructor means this type has no inheritance hierarchy.
-			return (IEntity2)new RalroRel.API.DataAccess.EntityDB.EntityClasses.AccessGroupRepairCenterEntity(fields);
+			return new RalroRel.API.DataAccess.EntityDB.EntityClasses.AccessGroupRepairCenterEntity(fields);
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace RalroRel.API.DataAccess.EntityDB.FactoryClasses
 		{
 			// The fields are handed to the entity unchanged. This type is not in a hierarchy, so
 			// hierarchy lookups go to the base class.
-			return (IEntity2)new RalroRel.API.DataAccess.EntityDB.EntityClasses.ActionsEntity(fields);
+			return new RalroRel.API.DataAccess.EntityDB.EntityClasses.ActionsEntity(fields);
 		}
 	}
 }

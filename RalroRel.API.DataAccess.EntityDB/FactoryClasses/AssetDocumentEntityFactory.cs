@@ -21,7 +21,7 @@ namespace RalroRel.API.DataAccess.EntityDB.FactoryClasses
 		{
 			// The fields are passed to the entity as they are. The false hierarchy flag keeps
 			// hierarchy field lookups on the base path.
-			return (IEntity2)new RalroRel.API.DataAccess.EntityDB.EntityClasses.AssetDocumentEntity(fields);
+			return new RalroRel.API.DataAccess.EntityDB.EntityClasses.AssetDocumentEntity(fields);
 		}
 	}
 }

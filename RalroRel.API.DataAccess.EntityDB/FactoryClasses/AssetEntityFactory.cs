@@ -21,7 +21,7 @@ namespace RalroRel.API.DataAccess.EntityDB.FactoryClasses
 		{
 			// The fields are handed to the entity unchanged. The entity type registered in the
 			// base constructor decides what CreateFields builds.
-			return (IEntity2)new RalroRel.API.DataAccess.EntityDB.EntityClasses.AssetEntity(fields);
+			return new RalroRel.API.DataAccess.EntityDB.EntityClasses.AssetEntity(fields);
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace RalroRel.API.DataAccess.EntityDB.FactoryClasses
 		{
 			// The fields are passed through unchanged. Despite the name, this entity is registered
 			// as not being in an inheritance hierarchy.
-			return (IEntity2)new RalroRel.API.DataAccess.EntityDB.EntityClasses.AssetHierarchyEntity(fields);
+			return new RalroRel.API.DataAccess.EntityDB.EntityClasses.AssetHierarchyEntity(fields);
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace RalroRel.API.DataAccess.EntityDB.FactoryClasses
 		{
 			// The fields are passed through unchanged. The false flag means CreateHierarchyFields
 			// never consults the inheritance provider for this type.
-			return (IEntity2)new RalroRel.API.DataAccess.EntityDB.EntityClasses.AssetSpecificationEntity(fields);
+			return new RalroRel.API.DataAccess.EntityDB.EntityClasses.AssetSpecificationEntity(fields);
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace RalroRel.API.DataAccess.EntityDB.FactoryClasses
 		{
 			// The fields are passed to the entity unchanged. The entity type given in the
 			// constructor decides which fields CreateFields produces.
-			return (IEntity2)new RalroRel.API.DataAccess.EntityDB.EntityClasses.CategoryEntity(fields);
+			return new RalroRel.API.DataAccess.EntityDB.EntityClasses.CategoryEntity(fields);
 		}
 	}
 }

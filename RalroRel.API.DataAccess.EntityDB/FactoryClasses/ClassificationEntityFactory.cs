@@ -21,7 +21,7 @@ namespace RalroRel.API.DataAccess.EntityDB.FactoryClasses
 		{
 			// The fields are passed through as they are. This type is registered with no
 			// inheritance hierarchy, so the base hierarchy behaviour applies.
-			return (IEntity2)new RalroRel.API.DataAccess.EntityDB.EntityClasses.ClassificationEntity(fields);
+			return new RalroRel.API.DataAccess.EntityDB.EntityClasses.ClassificationEntity(fields);
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace RalroRel.API.DataAccess.EntityDB.FactoryClasses
 		{
 			// The fields are passed through unchanged. Like AssetHierarchy, the name does not mean
 			// an inheritance hierarchy, because the flag is false.
-			return (IEntity2)new RalroRel.API.DataAccess.EntityDB.EntityClasses.ClassificationHierarchyEntity(fields);
+			return new RalroRel.API.DataAccess.EntityDB.EntityClasses.ClassificationHierarchyEntity(fields);
 		}
 	}
 }

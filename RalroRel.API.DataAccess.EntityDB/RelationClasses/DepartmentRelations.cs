@@ -31,7 +31,7 @@ namespace RalroRel.API.DataAccess.EntityDB.RelationClasses
 			{
 				// The name "Accounts" is the navigator on the Department side. The true flag marks
 				// Department as the PK side of this 1:n link.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation((SD.LLBLGen.Pro.ORMSupportClasses.RelationType)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "Accounts", true);
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "Accounts", true);
 				// The PK-side field comes first and the FK-side field second, so one department
 				// row matches any number of account rows.
 				toReturn.AddEntityFieldPair(DepartmentFields.PK, AccountFields.DepartmentPK);
@@ -50,7 +50,7 @@ namespace RalroRel.API.DataAccess.EntityDB.RelationClasses
 			get
 			{
 				// "Assets" names the navigator. Department is the PK side, so the flag is true.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation((SD.LLBLGen.Pro.ORMSupportClasses.RelationType)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "Assets", true);
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "Assets", true);
 				toReturn.AddEntityFieldPair(DepartmentFields.PK, AssetFields.DepartmentPK);
 
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DepartmentEntity", true);
@@ -66,7 +66,7 @@ namespace RalroRel.API.DataAccess.EntityDB.RelationClasses
 			{
 				// "Requesters" names the navigator. Requester rows point back to a department
 				// through Requester.DepartmentPK.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation((SD.LLBLGen.Pro.ORMSupportClasses.RelationType)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "Requesters", true);
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "Requesters", true);
 				toReturn.AddEntityFieldPair(DepartmentFields.PK, RequesterFields.DepartmentPK);
 
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DepartmentEntity", true);
@@ -82,7 +82,7 @@ namespace RalroRel.API.DataAccess.EntityDB.RelationClasses
 			{
 				// This is a many-to-one relation, so the false flag is given: Department holds the
 				// foreign key and is not the PK side.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation((SD.LLBLGen.Pro.ORMSupportClasses.RelationType)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "RepairCenter", false);
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "RepairCenter", false);
 				// The field pair order is still PK first, so RepairCenter.PK comes before
 				// Department.RepairCenterPK, even though Department is the start entity.
 				toReturn.AddEntityFieldPair(RepairCenterFields.PK, DepartmentFields.RepairCenterPK);

@@ -31,7 +31,7 @@ namespace RalroRel.API.DataAccess.EntityDB.RelationClasses
 			{
 				// "AssetDocument" is singular even though the relation is 1:n. The navigator name
 				// must match the one the entity exposes, so do not pluralise it here alone.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation((SD.LLBLGen.Pro.ORMSupportClasses.RelationType)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "AssetDocument", true);
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "AssetDocument", true);
 				// Document.PK is matched against AssetDocument.DocumentPK, so one document can be
 				// linked to many assets through this table.
 				toReturn.AddEntityFieldPair(DocumentFields.PK, AssetDocumentFields.DocumentPK);
@@ -48,7 +48,7 @@ namespace RalroRel.API.DataAccess.EntityDB.RelationClasses
 			get
 			{
 				// Same shape as the asset link, but it goes through the CompanyDocument table.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation((SD.LLBLGen.Pro.ORMSupportClasses.RelationType)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "CompanyDocument", true);
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "CompanyDocument", true);
 				toReturn.AddEntityFieldPair(DocumentFields.PK, CompanyDocumentFields.DocumentPK);
 
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DocumentEntity", true);
@@ -63,7 +63,7 @@ namespace RalroRel.API.DataAccess.EntityDB.RelationClasses
 			get
 			{
 				// Same shape as the asset link, but it goes through the CustomerDocument table.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation((SD.LLBLGen.Pro.ORMSupportClasses.RelationType)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "CustomerDocument", true);
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "CustomerDocument", true);
 				toReturn.AddEntityFieldPair(DocumentFields.PK, CustomerDocumentFields.DocumentPK);
 
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DocumentEntity", true);
@@ -79,7 +79,7 @@ namespace RalroRel.API.DataAccess.EntityDB.RelationClasses
 			{
 				// This is the reverse of LaborDocumentRelations.DocumentEntityUsingDocumentPK and
 				// uses the same field pair.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation((SD.LLBLGen.Pro.ORMSupportClasses.RelationType)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "LaborDocument", true);
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "LaborDocument", true);
 				toReturn.AddEntityFieldPair(DocumentFields.PK, LaborDocumentFields.DocumentPK);
 
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DocumentEntity", true);
@@ -94,7 +94,7 @@ namespace RalroRel.API.DataAccess.EntityDB.RelationClasses
 			get
 			{
 				// Same shape as the asset link, but it goes through the PartDocument table.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation((SD.LLBLGen.Pro.ORMSupportClasses.RelationType)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "PartDocument", true);
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "PartDocument", true);
 				toReturn.AddEntityFieldPair(DocumentFields.PK, PartDocumentFields.DocumentPK);
 
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DocumentEntity", true);
@@ -110,7 +110,7 @@ namespace RalroRel.API.DataAccess.EntityDB.RelationClasses
 			{
 				// The document reaches Labor through its OwnerPK column, not a column named
 				// LaborPK. A document with no owner matches no Labor row in an inner join.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation((SD.LLBLGen.Pro.ORMSupportClasses.RelationType)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Labor", false);
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Labor", false);
 				// Labor.PK is the PK side and Document.OwnerPK is the FK side.
 				toReturn.AddEntityFieldPair(LaborFields.PK, DocumentFields.OwnerPK);
 
@@ -127,7 +127,7 @@ namespace RalroRel.API.DataAccess.EntityDB.RelationClasses
 		{
 			get
 			{
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation((SD.LLBLGen.Pro.ORMSupportClasses.RelationType)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "RepairCenter", false);
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "RepairCenter", false);
 				// Document.RepairCenterPK is the FK, so each document belongs to at most one
 				// repair center.
 				toReturn.AddEntityFieldPair(RepairCenterFields.PK, DocumentFields.RepairCenterPK);

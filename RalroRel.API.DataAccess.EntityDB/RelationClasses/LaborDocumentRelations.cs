@@ -31,7 +31,7 @@ namespace RalroRel.API.DataAccess.EntityDB.RelationClasses
 			{
 				// "Document" is the single-entity navigator. The false flag means LaborDocument is
 				// not the PK side.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation((SD.LLBLGen.Pro.ORMSupportClasses.RelationType)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Document", false);
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Document", false);
 				// This is the same field pair as in
 				// DocumentRelations.LaborDocumentEntityUsingDocumentPK, seen from the FK side.
 				// Change both together.
@@ -52,7 +52,7 @@ namespace RalroRel.API.DataAccess.EntityDB.RelationClasses
 			{
 				// "Labor" is the navigator name, and the relation is keyed on
 				// LaborDocument.LaborPK.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation((SD.LLBLGen.Pro.ORMSupportClasses.RelationType)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Labor", false);
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Labor", false);
 				// Labor.PK is the PK side. A LaborDocument row whose LaborPK is null has no Labor
 				// row to match.
 				toReturn.AddEntityFieldPair(LaborFields.PK, LaborDocumentFields.LaborPK);

@@ -51,7 +51,7 @@ namespace RalroRel.API.DataAccess.EntityDB.RelationClasses
 				// second, whatever the relation type.
 				relation.AddEntityFieldPair(LaborFields.PK, DocumentFields.OwnerPK);
 				// True here because Labor is the entity the relation starts from; the related
-				// entity on line 48 gets false.
+				// entity, set in InheritanceInfoFkSideEntity below, gets false.
 				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LaborEntity", true);
 				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DocumentEntity", false);
 				return relation;

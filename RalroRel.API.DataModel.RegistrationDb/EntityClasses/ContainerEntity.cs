@@ -575,13 +575,13 @@ namespace RalroRel.API.DataModel.RegistrationDb.EntityClasses
 
 		/// <summary> Gets the PrefetchPathElement2 object which contains all information to prefetch the related entity collection for a 1:n related
 		/// entity, according to the path specified. </summary>
-		public static IPrefetchPathElement2 PrefetchPathContainerResource{ get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection<ContainerResourceEntity>(
+		public static IPrefetchPathElement2 PrefetchPathContainerResource{ get { return new PrefetchPathElement2(new EntityCollection<ContainerResourceEntity>(
 					EntityFactoryCache2.GetEntityFactory(typeof(ContainerResourceEntityFactory))), 
 					(IEntityRelation)GetRelationsForField("ContainerResource")[0], (int)RalroRel.API.DataModel.RegistrationDb.EntityType.ContainerEntity, (int)RalroRel.API.DataModel.RegistrationDb.EntityType.ContainerResourceEntity, 0, null, null, null, null, "ContainerResource", RelationType.OneToMany);}}
 
 		/// <summary> Gets the PrefetchPathElement2 object which contains all information to prefetch the related entity collection for a 1:n related
 		/// entity, according to the path specified. </summary>
-		public static IPrefetchPathElement2 PrefetchPathUserContainer{ get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection<UserContainerEntity>(
+		public static IPrefetchPathElement2 PrefetchPathUserContainer{ get { return new PrefetchPathElement2(new EntityCollection<UserContainerEntity>(
 					EntityFactoryCache2.GetEntityFactory(typeof(UserContainerEntityFactory))), 
 					(IEntityRelation)GetRelationsForField("UserContainer")[0], (int)RalroRel.API.DataModel.RegistrationDb.EntityType.ContainerEntity, (int)RalroRel.API.DataModel.RegistrationDb.EntityType.UserContainerEntity, 0, null, null, null, null, "UserContainer", RelationType.OneToMany);}}
 		#endregion

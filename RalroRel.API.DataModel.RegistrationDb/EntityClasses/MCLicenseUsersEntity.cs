@@ -350,7 +350,7 @@ namespace RalroRel.API.DataModel.RegistrationDb.EntityClasses
 		/// <summary> Gets the Entity Type number for this entity </summary>
 		[System.Xml.Serialization.XmlIgnore]
 		[System.ComponentModel.Browsable(false)]
-		protected override System.Int32 LLBLGenProEntityTypeValue { get { return 3; } }
+		protected override System.Int32 LLBLGenProEntityTypeValue { get { return (int)RalroRel.API.DataModel.RegistrationDb.EntityType.MCLicenseUsersEntity; } }
 		#endregion
 	}
 }

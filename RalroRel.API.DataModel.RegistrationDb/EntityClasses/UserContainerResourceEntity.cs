@@ -238,11 +238,11 @@ namespace RalroRel.API.DataModel.RegistrationDb.EntityClasses
 		{
 			// The count is always zero because this entity has no 1:1 relations, so the answer for
 			// null comes from the base alone.
-			int numberOfOneToOneRelations = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
-					return ((numberOfOneToOneRelations > 0) || base.CheckOneWayRelations(null));
+					return ((numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null));
 			}
 			return base.CheckOneWayRelations(propertyName);
 		}

@@ -418,7 +418,7 @@ namespace RalroRel.API.DataModel.RegistrationDb.EntityClasses
 			// The related detail is detached from this entity, and the handler that was attached
 			// in SetupSyncUserDetail is removed; the field is cleared afterwards so a later setup
 			// starts from null.
-			base.PerformDesetupSyncRelatedEntity( _userDetail, new PropertyChangedEventHandler( OnUserDetailPropertyChanged ), "UserDetail", RalroRel.API.DataModel.RegistrationDb.RelationClasses.StaticUsersRelations.UserDetailEntityUsingUserGuidStatic, false, signalRelatedEntity, "Users", false, new int[] { 0 } );
+			base.PerformDesetupSyncRelatedEntity( _userDetail, new PropertyChangedEventHandler( OnUserDetailPropertyChanged ), "UserDetail", RalroRel.API.DataModel.RegistrationDb.RelationClasses.StaticUsersRelations.UserDetailEntityUsingUserGuidStatic, false, signalRelatedEntity, "Users", false, new int[] { (int)UsersFieldIndex.UserGuid } );
 			_userDetail = null;
 		}
 		
