@@ -484,7 +484,7 @@ namespace RalroRel.API.DataAccess.EntityDB.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection<ProcedureEntity>(EntityFactoryCache2.GetEntityFactory(typeof(ProcedureEntityFactory))), (IEntityRelation)GetRelationsForField("Procedures")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.CategoryEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.ProcedureEntity, 0, null, null, null, null, "Procedures", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) 0 );
+				return new PrefetchPathElement2(new EntityCollection<ProcedureEntity>(EntityFactoryCache2.GetEntityFactory(typeof(ProcedureEntityFactory))), (IEntityRelation)GetRelationsForField("Procedures")[0], (int)RalroRel.API.DataAccess.EntityDB.EntityType.CategoryEntity, (int)RalroRel.API.DataAccess.EntityDB.EntityType.ProcedureEntity, 0, null, null, null, null, "Procedures", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
