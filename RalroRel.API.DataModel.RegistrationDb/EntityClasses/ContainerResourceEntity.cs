@@ -529,7 +529,7 @@ namespace RalroRel.API.DataModel.RegistrationDb.EntityClasses
 			{
 				// As above, the index [0] depends on the "Container" case adding its one relation.
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new RalroRel.API.DataModel.RegistrationDb.HelperClasses.EntityCollection(SD.LLBLGen.Pro.ORMSupportClasses.EntityFactoryCache2.GetEntityFactory(typeof(RalroRel.API.DataModel.RegistrationDb.FactoryClasses.ContainerEntityFactory))),
-					(IEntityRelation)GetRelationsForField("Container")[0], (int)RalroRel.API.DataModel.RegistrationDb.EntityType.ContainerResourceEntity, (int)RalroRel.API.DataModel.RegistrationDb.EntityType.ContainerEntity, 0, null, null, null, null, "Container", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+					(IEntityRelation)GetRelationsForField("Container")[0], (int)RalroRel.API.DataModel.RegistrationDb.EntityType.ContainerResourceEntity, (int)RalroRel.API.DataModel.RegistrationDb.EntityType.ContainerEntity, 0, null, null, null, null, "Container", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

@@ -603,7 +603,7 @@ namespace RalroRel.API.DataModel.RegistrationDb.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ContainerEntityFactory))), (IEntityRelation)GetRelationsForField("Container")[0], (int)RegistrationDb.EntityType.UserContainerEntity, (int)RegistrationDb.EntityType.ContainerEntity, 0, null, null, null, null, "Container", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ContainerEntityFactory))), (IEntityRelation)GetRelationsForField("Container")[0], (int)RegistrationDb.EntityType.UserContainerEntity, (int)RegistrationDb.EntityType.ContainerEntity, 0, null, null, null, null, "Container", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -612,7 +612,7 @@ namespace RalroRel.API.DataModel.RegistrationDb.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(UsersEntityFactory))), (IEntityRelation)GetRelationsForField("Users")[0], (int)RegistrationDb.EntityType.UserContainerEntity, (int)RegistrationDb.EntityType.UsersEntity, 0, null, null, null, null, "Users", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(UsersEntityFactory))), (IEntityRelation)GetRelationsForField("Users")[0], (int)RegistrationDb.EntityType.UserContainerEntity, (int)RegistrationDb.EntityType.UsersEntity, 0, null, null, null, null, "Users", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
