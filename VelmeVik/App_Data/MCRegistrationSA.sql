@@ -4,7 +4,7 @@
 --               password demo   (Users.Password)
 --               hash     SHA-512 hex of ASCII("demo:demo") (lower-case logon + ":" + Users.Password), as McMembershipProvider checks:
 --                        23073763af9f3c88ec5a13d00ee4b492da2cecb66af8065623bfa370e8059a410f4ed3323387305b0806f478db86ac95a421b20d67e5a9fc62e928b795694d51
---               UserGuid f88a58b1-0da8-434e-aeb3-f8ce24ad7e07 (the session token login returns)
+--               UserGuid f88a58b1-0da8-434e-aeb3-f8ce24ad7e07
 -- Container:    name Demo, connection key Demo, server folder App_Data,
 --               catalog entCustomer (= ContainerTypeCode "ent" + ContainerCode "Customer")
 -- Login body:   {"User":"demo","Hash":"2307...4d51","Container":"Demo"}

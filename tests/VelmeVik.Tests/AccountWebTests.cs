@@ -31,11 +31,12 @@ namespace VelmeVik.Tests
         }
 
         [Fact]
-        public void Login_GivesUserGuidAsToken_WrongHashInvalid()
+        public void Login_GivesNewTokenNotUserGuid_WrongHashInvalid()
         {
             JObject ok = Login(AccountData.Hash);
             Assert.True(Is(ok["Status"], "Success", 1), ok.ToString());
-            Assert.Equal(AccountData.UserGuid, (Guid)ok["SessionToken"]);
+            Assert.NotEqual(AccountData.UserGuid, (Guid)ok["SessionToken"]);
+            Assert.False(_client.GetAsync("api/Account?sessionToken=" + AccountData.UserGuid).Result.IsSuccessStatusCode);
 
             JObject bad = Login(AccountData.Hash.Replace('2', '3'));
             Assert.True(Is(bad["Status"], "Invalid", 0), bad.ToString());

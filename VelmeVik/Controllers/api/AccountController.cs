@@ -2,8 +2,10 @@ using System;
 using System.Configuration;
 using System.Linq;
 using System.Net.Http;
+using System.Runtime.Caching;
 using System.Security.Cryptography;
 using System.Web;
+using System.Web.Configuration;
 using System.Web.Http;
 using System.Linq.Expressions;
 
@@ -20,6 +22,9 @@ namespace VelmeVik.Controllers.api
 {
 	public class AccountController : ApiController
 	{
+		// A login's session token stays valid while it is used within the session timeout (Web.config's sessionState, 20 minutes by default).
+		private static readonly TimeSpan SessionTimeout = ((SessionStateSection)WebConfigurationManager.GetSection("system.web/sessionState")).Timeout;
+
 		/// <summary>
 		/// Retrieves the account record.
 		/// </summary>
@@ -42,7 +47,8 @@ namespace VelmeVik.Controllers.api
 
 			using (var rDB = new MCRegistrationDbContext<RegistrationAdapter, RegistrationMetaData>())
 			{
-				Guid userGuid = rDB.MetaData.Users.Where(c => c.UserGuid == sessionToken).Select(c => c.UserGuid).FirstOrDefault();
+				Guid sessionUser = MemoryCache.Default.Get("Session:" + sessionToken) as Guid? ?? Guid.Empty;
+				Guid userGuid = rDB.MetaData.Users.Where(c => c.UserGuid == sessionUser).Select(c => c.UserGuid).FirstOrDefault();
 
 				if (userGuid == Guid.Empty)
 					throw new ArgumentOutOfRangeException("Invalid sessionToken");
@@ -95,7 +101,8 @@ namespace VelmeVik.Controllers.api
 				return returnValue;
 			}
 
-			Guid sessionToken = membershipProvider.GetUserGuid(loginData.User);
+			Guid sessionToken = Guid.NewGuid();
+			MemoryCache.Default.Set("Session:" + sessionToken, membershipProvider.GetUserGuid(loginData.User), new CacheItemPolicy { SlidingExpiration = SessionTimeout });
 
 			returnValue.Status = LoginResponeStatus.Success;
 			returnValue.SessionToken = sessionToken;
