@@ -45,7 +45,9 @@ namespace RalroRel.API.Membership
             }
 
             var hashedPassword = HashString(user.Logon.ToLowerInvariant() + ":" + user.Password);
-            return hashedPassword == password;
+            // Compared in fixed time: every character is looked at, wherever the first difference is.
+            return password != null && hashedPassword.Length == password.Length
+                && hashedPassword.Zip(password, (expected, given) => expected ^ given).Aggregate(0, (difference, next) => difference | next) == 0;
         }
 
         /// <summary>
