@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using RalroRel.API.DPL.Contract;
 
@@ -13,11 +14,11 @@ namespace RalroRel.API.DPL.BaseObjects
         /// <summary>
         /// Shared by every instance; guarded by its own lock when a type's entry is first created.
         /// </summary>
-        private static readonly Dictionary<Type, Dictionary<string, PropertyAccessor>>
+        private static readonly Dictionary<Type, ConcurrentDictionary<string, PropertyAccessor>>
             TypePropertyAccessors =
-                new Dictionary<Type, Dictionary<string, PropertyAccessor>>();
+                new Dictionary<Type, ConcurrentDictionary<string, PropertyAccessor>>();
 
-        private readonly Dictionary<string, PropertyAccessor> _properties;
+        private readonly ConcurrentDictionary<string, PropertyAccessor> _properties;
         private readonly Type _type;
 
         public ObjectDataManager(Type type)
@@ -26,10 +27,10 @@ namespace RalroRel.API.DPL.BaseObjects
             // lookup and insert happen under one lock.
             lock (TypePropertyAccessors)
             {
-                Dictionary<string, PropertyAccessor> props;
+                ConcurrentDictionary<string, PropertyAccessor> props;
                 if (!TypePropertyAccessors.TryGetValue(type, out props))
                 {
-                    props = new Dictionary<string, PropertyAccessor>();
+                    props = new ConcurrentDictionary<string, PropertyAccessor>();
                     TypePropertyAccessors[type] = props;
                 }
                 _properties = props;
@@ -90,8 +91,9 @@ namespace RalroRel.API.DPL.BaseObjects
 
         private PropertyAccessor GetProperty(string name)
         {
-            // Double-checked: the unlocked test skips the lock once a name is cached, and the
-            // second test stops two threads from both adding it, which Add would reject.
+            // Double-checked: the unlocked test skips the lock once a name is cached (the
+            // concurrent dictionary keeps that read safe while another name is added), and the
+            // second test stops two threads from both resolving the same name.
             if (!_properties.ContainsKey(name))
                 lock (_properties)
                 {
@@ -106,7 +108,7 @@ namespace RalroRel.API.DPL.BaseObjects
                         {
                             accessor = _nullAccessor;
                         }
-                        _properties.Add(name, accessor);
+                        _properties.TryAdd(name, accessor);
                     }
                 }
             return _properties[name];
