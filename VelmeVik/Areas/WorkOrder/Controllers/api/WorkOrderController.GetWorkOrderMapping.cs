@@ -571,7 +571,7 @@ namespace VelmeVik.Areas.WorkOrder.Controllers.api
                                     SourceField="WorkDate", FieldName="workDate", ColumnType=ColumnType.Date
                                 },
                                 new DataColumnSettings {
-                                    SourceField="Comments", FieldName="comments", ColumnType=ColumnType.Date
+                                    SourceField="Comments", FieldName="comments", ColumnType=ColumnType.String
                                 },
                                 new DataColumnSettings {
                                     SourceField="EstimatedHours", FieldName="estimatedHours", ColumnType=ColumnType.Int
